@@ -1,0 +1,25 @@
+namespace DraviTo.SmartWeb {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(WrapperName="Currency_Delete", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
+    public class Currency_DeleteRequest {
+        
+        [MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int CurrencyId;
+        
+        public Currency_DeleteRequest() {
+        }
+        
+        public Currency_DeleteRequest(int CurrencyId) {
+            this.CurrencyId = CurrencyId;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace DraviTo.SmartWeb {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(WrapperName="Product_GetUnitById", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
+    public class Product_GetUnitByIdRequest {
+        
+        [MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int ProductUnitId;
+        
+        public Product_GetUnitByIdRequest() {
+        }
+        
+        public Product_GetUnitByIdRequest(int ProductUnitId) {
+            this.ProductUnitId = ProductUnitId;
+        }
+    }
+}
