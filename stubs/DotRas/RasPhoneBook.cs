@@ -44,7 +44,7 @@ namespace DotRas {
 				return sections;
 			}
 			Dictionary<string, string> values = null;
-			foreach (string raw in File.ReadAllLines(path, Encoding.UTF8)) {
+			foreach (string raw in File.ReadAllLines(path)) {
 				string line = raw.Trim();
 				if (line.StartsWith("[") && line.EndsWith("]")) {
 					values = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
@@ -75,7 +75,7 @@ namespace DotRas {
 				if (values != null && !written) {
 					Append(sb, name, values);
 				}
-				File.WriteAllText(path, sb.ToString(), Encoding.UTF8);
+				File.WriteAllText(path, sb.ToString());
 			}
 		}
 

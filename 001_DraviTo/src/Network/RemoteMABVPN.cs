@@ -561,6 +561,7 @@ namespace DraviTo.Network
                 _connectionState = ConnectionState.Disconnecting;
                 activeConnection.HangUp();
                 _connectionState = ConnectionState.Disconnected;
+                _connectStatus = "Disconnected";
                 log("Disconnect", "Disconnected!");
                 return "OK";
             }
