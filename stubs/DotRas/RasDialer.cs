@@ -87,9 +87,10 @@ namespace DotRas {
 					Step(RasConnectionState.AllDevicesConnected);
 					Step(RasConnectionState.Authenticate);
 					Step(RasConnectionState.Authenticated);
+					Thread.Sleep(StepMilliseconds);
 					RasConnection.Add(entry, server);
 				}
-				Step(RasConnectionState.Connected);
+				Raise(RasConnectionState.Connected);
 				Complete(handle, null, true);
 			} catch (Exception ex) {
 				EventHandler<ErrorEventArgs> error = Error;
@@ -101,6 +102,10 @@ namespace DotRas {
 
 		private void Step(RasConnectionState state) {
 			Thread.Sleep(StepMilliseconds);
+			Raise(state);
+		}
+
+		private void Raise(RasConnectionState state) {
 			EventHandler<StateChangedEventArgs> handler = StateChanged;
 			if (handler != null) {
 				handler(this, new StateChangedEventArgs(state));
