@@ -97,10 +97,15 @@ namespace TaskManager
 				{
 					var cpu = 0.0;
 					long ram;
+					ListViewItem item;
 					try
 					{
 						var cpuTime = p.TotalProcessorTime.TotalMilliseconds;
 						ram = p.WorkingSet64;
+						if (!_ProcessItems.TryGetValue(p.Id, out item))
+						{
+							item = new ListViewItem(new[] { p.ProcessName, p.Id.ToString(), "", "" });
+						}
 						double lastCpuTime;
 						if (_LastCpuTimes.TryGetValue(p.Id, out lastCpuTime) && diffTime > 0)
 						{
@@ -114,10 +119,8 @@ namespace TaskManager
 						continue;
 					}
 
-					ListViewItem item;
-					if (!_ProcessItems.TryGetValue(p.Id, out item))
+					if (item.ListView == null)
 					{
-						item = new ListViewItem(new[] { p.ProcessName, p.Id.ToString(), "", "" });
 						_ProcessItems[p.Id] = item;
 						lvProcesses.Items.Add(item);
 					}
