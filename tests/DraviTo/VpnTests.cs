@@ -24,13 +24,6 @@ namespace Tests.DraviTo {
 			File.Delete(PhoneBook);
 			Environment.SetEnvironmentVariable("DOTRAS_PHONEBOOK", PhoneBook);
 			Environment.SetEnvironmentVariable("DOTRAS_HOSTS", "vpn.provider.example=127.0.0.9");
-			// The iphlpapi stand-in the connect handler's route fix calls sits beside DraviTo.exe, also when
-			// the runner has shadow-copied the exe elsewhere.
-			string lib = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libiphlpapi.so");
-			string beside = Path.Combine(Path.GetDirectoryName(typeof(Controller).Assembly.Location), "libiphlpapi.so");
-			if (File.Exists(lib) && !File.Exists(beside)) {
-				File.Copy(lib, beside);
-			}
 			// The Controller hands its log folder to the VPN modules.
 			Controller._logDir = Dir + Path.DirectorySeparatorChar;
 		}
