@@ -208,30 +208,26 @@ namespace TaskManager
 			}
 		}
 
-		/// <summary>
-		/// Reading another process's memory needs Windows; elsewhere the error is shown.
-		/// </summary>
 		private void mnuCommandLine_Click(object sender, EventArgs e)
 		{
-			var p = GetSelectedProcess();
-			if (p == null) return;
-			try
-			{
-				MessageBox.Show(ProcessUtilities.GetCommandLine(p), "Command line: " + p.ProcessName);
-			}
-			catch (Exception ex)
-			{
-				MessageBox.Show(ex.Message);
-			}
+			ShowProcessText(ProcessUtilities.GetCommandLine, "Command line: ");
 		}
 
 		private void mnuCurrentDirectory_Click(object sender, EventArgs e)
 		{
+			ShowProcessText(ProcessUtilities.GetCurrentDirectory, "Current folder: ");
+		}
+
+		/// <summary>
+		/// Reading another process's memory needs Windows; elsewhere the error is shown.
+		/// </summary>
+		private void ShowProcessText(Func<Process, string> read, string caption)
+		{
 			var p = GetSelectedProcess();
 			if (p == null) return;
 			try
 			{
-				MessageBox.Show(ProcessUtilities.GetCurrentDirectory(p), "Current folder: " + p.ProcessName);
+				MessageBox.Show(read(p), caption + p.ProcessName);
 			}
 			catch (Exception ex)
 			{
