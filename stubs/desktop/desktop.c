@@ -1,6 +1,7 @@
 /* Stand-in for the Windows desktop as FenlaLia reaches it through user32.dll, kernel32.dll and
  * wtsapi32.dll. Built with gcc by FenlaLia.csproj as libdesktop.so beside FenlaLia.exe, where
- * FenlaLia.exe.config maps those three DLLs to it.
+ * FenlaLia.exe.config maps those three DLLs to it. Sizes and message parameters are 32-bit, as
+ * FenlaLia declares them.
  * - The desktop is a folder: $XDG_DESKTOP_DIR, else the XDG_DESKTOP_DIR line of
  *   $XDG_CONFIG_HOME/user-dirs.dirs (default ~/.config), else ~/Desktop, as Mono's
  *   Environment.GetFolderPath(Desktop) finds it. Its list view ("Progman" > "SHELLDLL_DefView" >
@@ -205,14 +206,14 @@ int SendMessage(intptr_t hwnd, int msg, int wParam, int lParam)
 /* kernel32 */
 
 #define MAX_BLOCKS 64
-static struct { void *address; size_t size; } blocks[MAX_BLOCKS];
+static struct { void *address; uint32_t size; } blocks[MAX_BLOCKS];
 
 intptr_t OpenProcess(uint32_t access, int inherit, uint32_t pid)
 {
     return pid == (uint32_t)getpid() ? -1 : 0; /* -1: the current-process handle */
 }
 
-void *VirtualAllocEx(intptr_t process, void *address, size_t size, uint32_t type, uint32_t protect)
+void *VirtualAllocEx(intptr_t process, void *address, uint32_t size, uint32_t type, uint32_t protect)
 {
     if (process != -1)
         return NULL;
@@ -229,7 +230,7 @@ void *VirtualAllocEx(intptr_t process, void *address, size_t size, uint32_t type
     return NULL;
 }
 
-int VirtualFreeEx(intptr_t process, void *address, size_t size, uint32_t type)
+int VirtualFreeEx(intptr_t process, void *address, uint32_t size, uint32_t type)
 {
     for (int i = 0; i < MAX_BLOCKS; i++)
         if (address && blocks[i].address == address) {
