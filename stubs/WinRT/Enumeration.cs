@@ -52,8 +52,9 @@ namespace Windows.Devices.Enumeration
 
 		public void Stop()
 		{
-			if (_status == DeviceWatcherStatus.Started || _status == DeviceWatcherStatus.EnumerationCompleted)
-				_status = DeviceWatcherStatus.Stopping;
+			lock (this)
+				if (_status == DeviceWatcherStatus.Started || _status == DeviceWatcherStatus.EnumerationCompleted)
+					_status = DeviceWatcherStatus.Stopping;
 		}
 
 		private void Watch()
@@ -72,8 +73,9 @@ namespace Windows.Devices.Enumeration
 					known.Remove(id);
 					Removed?.Invoke(this, new DeviceInformationUpdate { Id = id });
 				}
-				if (_status == DeviceWatcherStatus.Started)
-					_status = DeviceWatcherStatus.EnumerationCompleted;
+				lock (this)
+					if (_status == DeviceWatcherStatus.Started)
+						_status = DeviceWatcherStatus.EnumerationCompleted;
 				Thread.Sleep(100);
 			}
 			_status = DeviceWatcherStatus.Stopped;

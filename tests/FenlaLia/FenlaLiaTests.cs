@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using FenlaLia;
 using Xunit;
+using static Tests.Forms;
 
 namespace Tests.FenlaLia
 {
@@ -50,17 +51,6 @@ namespace Tests.FenlaLia
             foreach (var name in new[] { "XDG_DESKTOP_DIR", "DESKTOP_SELECTION", "MSMQ_ROOT", "SMARTCARD_READERS" })
                 Environment.SetEnvironmentVariable(name, null);
             Directory.Delete(_root, true);
-        }
-
-        static void WaitFor(Func<bool> condition)
-        {
-            var end = DateTime.Now.AddSeconds(30);
-            while (!condition())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
         }
 
         /// <summary>What the log got since the test began.</summary>

@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using TaskManager;
 using Xunit;
+using static Tests.Forms;
 
 namespace Tests.TaskManager
 {
@@ -40,17 +41,6 @@ namespace Tests.TaskManager
             }
             Environment.SetEnvironmentVariable("SERVICES_DIR", null);
             Directory.Delete(_services, true);
-        }
-
-        static void WaitFor(Func<bool> condition)
-        {
-            var end = DateTime.Now.AddSeconds(30);
-            while (!condition())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
         }
 
         T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
