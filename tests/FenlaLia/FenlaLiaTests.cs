@@ -26,6 +26,7 @@ namespace Tests.FenlaLia
         readonly string _log = Path.Combine(Path.GetTempPath(), "FenlaLia", "Log", "FenlaLia_" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
         readonly long _logStart;
         readonly frmMain _form;
+        Action _onCardAdded;
 
         public FenlaLiaTests()
         {
@@ -39,6 +40,8 @@ namespace Tests.FenlaLia
             Environment.SetEnvironmentVariable("MSMQ_ROOT", Queues);
             Environment.SetEnvironmentVariable("SMARTCARD_READERS", Path.Combine(_root, "readers"));
             _logStart = File.Exists(_log) ? new FileInfo(_log).Length : 0;
+            // Subscribed before FenlaLia's window, so this handler sees a card first.
+            Windows.Devices.SmartCards.SmartCardReader.FromIdAsync(_reader).GetResults().CardAdded += (s, e) => _onCardAdded?.Invoke();
             _form = new frmMain();
             _form.Show();
             WaitFor(() => Log().Contains("Device added: OMNIKEY"));
@@ -91,12 +94,11 @@ namespace Tests.FenlaLia
                 .Select(i => Tuple.Create((string)i.Element("fileName"), (string)i.Element("filePath"))).ToArray();
         }
 
-        /// <summary>Lays the card on the reader; a handler may run before FenlaLia's sees it.</summary>
+        /// <summary>Lays the card on the reader; first runs before FenlaLia sees it.</summary>
         string Present(string name, byte[] card, Action<string> first = null)
         {
             string file = Path.Combine(_reader, name);
-            if (first != null)
-                Windows.Devices.SmartCards.SmartCardReader.FromIdAsync(_reader).GetResults().CardAdded += (s, e) => first(file);
+            _onCardAdded = first == null ? (Action)null : () => first(file);
             File.WriteAllBytes(Path.Combine(_root, name), card);
             File.Move(Path.Combine(_root, name), file);
             return file;
