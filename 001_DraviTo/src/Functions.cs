@@ -24,5 +24,22 @@ namespace DraviTo
 			}
 			return(false);
 		}
+
+		/// <summary>
+		/// A value for a ';'-separated CSV row: one holding ';', '"' or a line break is put in double
+		/// quotes, with its quotes doubled; null gives "". Also called as value.CsvEscape().
+		/// </summary>
+		public static string CsvEscape(this string value)
+		{
+			if(value == null)
+				return("");
+			if(value.IndexOfAny(new[] { ';', '"', '\r', '\n' }) < 0)
+				return(value);
+			return("\"" + value.Replace("\"", "\"\"") + "\"");
+		}
 	}
 }
+
+// Named by using lines in SmartWeb's files; nothing is declared in them.
+namespace BPXLibrary { }
+namespace DraviTo.Integrations.SmartWeb { }

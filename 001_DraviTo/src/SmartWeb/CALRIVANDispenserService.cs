@@ -64,6 +64,12 @@ namespace DraviTo.SmartWeb {
                 this.RaisePropertyChanged("name");
             }
         }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            this.PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
     
     /// <remarks/>
@@ -114,6 +120,12 @@ namespace DraviTo.SmartWeb {
                 this.nameField = value;
                 this.RaisePropertyChanged("name");
             }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            this.PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
     }
     
@@ -179,6 +191,12 @@ namespace DraviTo.SmartWeb {
                 this.nameField = value;
                 this.RaisePropertyChanged("name");
             }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            this.PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
     }
     
@@ -301,6 +319,12 @@ namespace DraviTo.SmartWeb {
                 this.RaisePropertyChanged("date");
             }
         }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            this.PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
     
     /// <remarks/>
@@ -393,6 +417,12 @@ namespace DraviTo.SmartWeb {
                 this.symbolField = value;
                 this.RaisePropertyChanged("symbol");
             }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            this.PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
     }
     
@@ -501,6 +531,12 @@ namespace DraviTo.SmartWeb {
                 this.RaisePropertyChanged("symbol");
             }
         }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            this.PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
     
     /// <remarks/>
@@ -508,7 +544,7 @@ namespace DraviTo.SmartWeb {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
-    public partial class Order : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class DispenserOrder : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string customer_EmailField;
         
@@ -681,6 +717,12 @@ namespace DraviTo.SmartWeb {
                 this.transaction_ItemsField = value;
                 this.RaisePropertyChanged("Transaction_Items");
             }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            this.PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
     }
 }

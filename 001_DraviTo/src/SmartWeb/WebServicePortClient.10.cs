@@ -7,7 +7,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Solution_DeleteCustomDataTypeRequest", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Solution_DeleteCustomDataType", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class Solution_DeleteCustomDataTypeRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int customDataTypeIdField;
@@ -17,7 +17,8 @@ namespace DraviTo.SmartWeb {
         private AuthenticationHeader authenticationHeaderField;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int CustomDataTypeId {
             get {
                 return this.customDataTypeIdField;
@@ -64,7 +65,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Solution_DeleteCustomDataTypeResponse", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Solution_DeleteCustomDataTypeResponse", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class Solution_DeleteCustomDataTypeResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
         private bool solution_DeleteCustomDataTypeResultField;
@@ -72,7 +73,8 @@ namespace DraviTo.SmartWeb {
         private bool solution_DeleteCustomDataTypeResultFieldSpecified;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool Solution_DeleteCustomDataTypeResult {
             get {
                 return this.solution_DeleteCustomDataTypeResultField;
@@ -107,7 +109,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="User_AddCustomDataBindRequest", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="User_AddCustomDataBind", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class User_AddCustomDataBindRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int userIdField;
@@ -121,7 +123,8 @@ namespace DraviTo.SmartWeb {
         private AuthenticationHeader authenticationHeaderField;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int UserId {
             get {
                 return this.userIdField;
@@ -143,7 +146,8 @@ namespace DraviTo.SmartWeb {
         }
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int CustomDataId {
             get {
                 return this.customDataIdField;
@@ -190,7 +194,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="User_AddCustomDataBindResponse", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="User_AddCustomDataBindResponse", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class User_AddCustomDataBindResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
         private bool user_AddCustomDataBindResultField;
@@ -198,7 +202,8 @@ namespace DraviTo.SmartWeb {
         private bool user_AddCustomDataBindResultFieldSpecified;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool User_AddCustomDataBindResult {
             get {
                 return this.user_AddCustomDataBindResultField;
@@ -233,7 +238,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="User_RemoveCustomDataBindRequest", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="User_RemoveCustomDataBind", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class User_RemoveCustomDataBindRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int userIdField;
@@ -247,7 +252,8 @@ namespace DraviTo.SmartWeb {
         private AuthenticationHeader authenticationHeaderField;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int UserId {
             get {
                 return this.userIdField;
@@ -269,7 +275,8 @@ namespace DraviTo.SmartWeb {
         }
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int CustomDataId {
             get {
                 return this.customDataIdField;
@@ -316,7 +323,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="User_RemoveCustomDataBindResponse", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="User_RemoveCustomDataBindResponse", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class User_RemoveCustomDataBindResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
         private bool user_RemoveCustomDataBindResultField;
@@ -324,7 +331,8 @@ namespace DraviTo.SmartWeb {
         private bool user_RemoveCustomDataBindResultFieldSpecified;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool User_RemoveCustomDataBindResult {
             get {
                 return this.user_RemoveCustomDataBindResultField;
@@ -359,7 +367,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="User_UpdateCustomDataTextBindRequest", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="User_UpdateCustomDataTextBind", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class User_UpdateCustomDataTextBindRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int userIdField;
@@ -375,7 +383,8 @@ namespace DraviTo.SmartWeb {
         private AuthenticationHeader authenticationHeaderField;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int UserId {
             get {
                 return this.userIdField;
@@ -397,7 +406,8 @@ namespace DraviTo.SmartWeb {
         }
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int CustomDataTypeId {
             get {
                 return this.customDataTypeIdField;
@@ -419,7 +429,8 @@ namespace DraviTo.SmartWeb {
         }
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Text {
             get {
                 return this.textField;
@@ -456,7 +467,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="User_UpdateCustomDataTextBindResponse", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="User_UpdateCustomDataTextBindResponse", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class User_UpdateCustomDataTextBindResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
         private bool user_UpdateCustomDataTextBindResultField;
@@ -464,7 +475,8 @@ namespace DraviTo.SmartWeb {
         private bool user_UpdateCustomDataTextBindResultFieldSpecified;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool User_UpdateCustomDataTextBindResult {
             get {
                 return this.user_UpdateCustomDataTextBindResultField;
@@ -499,7 +511,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Sites_GetAllRequest", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Sites_GetAll", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class Sites_GetAllRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private AuthenticationHeader authenticationHeaderField;
@@ -530,13 +542,14 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Sites_GetAllResponse", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Sites_GetAllResponse", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class Sites_GetAllResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
         private Site[] sites_GetAllResultField;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified), System.Xml.Serialization.XmlArrayItemAttribute("item", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Site[] Sites_GetAllResult {
             get {
                 return this.sites_GetAllResultField;
@@ -561,7 +574,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="VatGroup_GetAllRequest", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VatGroup_GetAll", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class VatGroup_GetAllRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private AuthenticationHeader authenticationHeaderField;
@@ -592,13 +605,14 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="VatGroup_GetAllResponse", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VatGroup_GetAllResponse", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class VatGroup_GetAllResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
         private VatGroup[] vatGroup_GetAllResultField;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified), System.Xml.Serialization.XmlArrayItemAttribute("item", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public VatGroup[] VatGroup_GetAllResult {
             get {
                 return this.vatGroup_GetAllResultField;
@@ -623,7 +637,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="VatGroup_GetByIdRequest", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VatGroup_GetById", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class VatGroup_GetByIdRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int vatGroupIdField;
@@ -633,7 +647,8 @@ namespace DraviTo.SmartWeb {
         private AuthenticationHeader authenticationHeaderField;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int VatGroupId {
             get {
                 return this.vatGroupIdField;
@@ -680,13 +695,14 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="VatGroup_GetByIdResponse", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VatGroup_GetByIdResponse", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class VatGroup_GetByIdResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
         private VatGroup vatGroup_GetByIdResultField;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public VatGroup VatGroup_GetByIdResult {
             get {
                 return this.vatGroup_GetByIdResultField;
@@ -711,7 +727,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="VatGroup_CreateRequest", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VatGroup_Create", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class VatGroup_CreateRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private VatGroupCreate vatGroupDataField;
@@ -719,7 +735,8 @@ namespace DraviTo.SmartWeb {
         private AuthenticationHeader authenticationHeaderField;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public VatGroupCreate VatGroupData {
             get {
                 return this.vatGroupDataField;
@@ -756,7 +773,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="VatGroup_CreateResponse", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VatGroup_CreateResponse", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class VatGroup_CreateResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int vatGroup_CreateResultField;
@@ -764,7 +781,8 @@ namespace DraviTo.SmartWeb {
         private bool vatGroup_CreateResultFieldSpecified;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int VatGroup_CreateResult {
             get {
                 return this.vatGroup_CreateResultField;
@@ -799,7 +817,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="VatGroup_UpdateRequest", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VatGroup_Update", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class VatGroup_UpdateRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private VatGroupUpdate vatGroupDataField;
@@ -807,7 +825,8 @@ namespace DraviTo.SmartWeb {
         private AuthenticationHeader authenticationHeaderField;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public VatGroupUpdate VatGroupData {
             get {
                 return this.vatGroupDataField;
@@ -844,7 +863,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="VatGroup_UpdateResponse", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VatGroup_UpdateResponse", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class VatGroup_UpdateResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int vatGroup_UpdateResultField;
@@ -852,7 +871,8 @@ namespace DraviTo.SmartWeb {
         private bool vatGroup_UpdateResultFieldSpecified;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int VatGroup_UpdateResult {
             get {
                 return this.vatGroup_UpdateResultField;
@@ -887,7 +907,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="VatGroup_DeleteRequest", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VatGroup_Delete", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class VatGroup_DeleteRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int vatGroupIdField;
@@ -897,7 +917,8 @@ namespace DraviTo.SmartWeb {
         private AuthenticationHeader authenticationHeaderField;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int VatGroupId {
             get {
                 return this.vatGroupIdField;
@@ -944,7 +965,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="VatGroup_DeleteResponse", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VatGroup_DeleteResponse", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class VatGroup_DeleteResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
         private bool vatGroup_DeleteResultField;
@@ -952,7 +973,8 @@ namespace DraviTo.SmartWeb {
         private bool vatGroup_DeleteResultFieldSpecified;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool VatGroup_DeleteResult {
             get {
                 return this.vatGroup_DeleteResultField;
@@ -987,7 +1009,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Order_SendMailRequest", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Order_SendMail", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class Order_SendMailRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int orderIdField;
@@ -1001,7 +1023,8 @@ namespace DraviTo.SmartWeb {
         private AuthenticationHeader authenticationHeaderField;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int OrderId {
             get {
                 return this.orderIdField;
@@ -1023,7 +1046,8 @@ namespace DraviTo.SmartWeb {
         }
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int TypeId {
             get {
                 return this.typeIdField;
@@ -1070,7 +1094,7 @@ namespace DraviTo.SmartWeb {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Order_SendMailResponse", Namespace="http://webservice.smartstore.dk/")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Order_SendMailResponse", WrapperNamespace="https://api.smart-web.dk/service.php", IsWrapped=true)]
     public partial class Order_SendMailResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
         private bool order_SendMailResultField;
@@ -1078,7 +1102,8 @@ namespace DraviTo.SmartWeb {
         private bool order_SendMailResultFieldSpecified;
         
         /// <remarks/>
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.smart-web.dk/service.php", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool Order_SendMailResult {
             get {
                 return this.order_SendMailResultField;

@@ -1,6 +1,4 @@
 namespace DraviTo.SmartWeb {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class WebServicePortClient : System.ServiceModel.ClientBase<WebServicePort>, WebServicePort {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Order_GetByDateResponse> WebServicePort.Order_GetByDateAsync(Order_GetByDateRequest request) {
