@@ -139,6 +139,9 @@ namespace DraviTo
 
 					if(action.StartsWith("RemoteMABVPN_", StringComparison.OrdinalIgnoreCase))
 						return(_remoteMabVpn.DoAction(nvc));
+
+					if(action.StartsWith("SmartWeb_", StringComparison.OrdinalIgnoreCase))
+						return(SmartWeb.SmartWeb.DoAction(this, nvc));
 				}
 				return("ERROR: Controller.DoAction: Unknown action: " + action);
 			}

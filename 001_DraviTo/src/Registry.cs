@@ -22,6 +22,8 @@ namespace DraviTo
 		public const string REG_LOGPATH = "LogPath";
 		/// <summary>The local port the Controller takes requests on.</summary>
 		public const string REG_PORT = "Port";
+		/// <summary>The web shop's SOAP address that SmartWeb calls (default the shop's own).</summary>
+		public const string REG_SMARTWEB_URL = "SmartWebUrl";
 
 		/// <summary>
 		/// The stored value, or null when there is none.

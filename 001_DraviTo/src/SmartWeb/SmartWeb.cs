@@ -16,8 +16,12 @@ namespace DraviTo.SmartWeb
         /// </summary>
         private static WebServicePortClient GetClient(string userName, string password)
         {
+            // Endpoint (server): the shop's, unless the setting REG_SMARTWEB_URL names another; an
+            // http address (a server on this machine) takes the plain http binding.
+            string url = (string)Registry.GetRegistryValue(Registry.REG_SMARTWEB_URL, "https://api.smart-web.dk/service.php");
+
             // Bindings
-            BasicHttpsBinding binding = new BasicHttpsBinding();
+            HttpBindingBase binding = url.StartsWith("http:", StringComparison.OrdinalIgnoreCase) ? new BasicHttpBinding() : (HttpBindingBase)new BasicHttpsBinding();
             binding.AllowCookies = true;
             // Large limits let big responses, such as a full product list, come back in one
             // message.
@@ -25,8 +29,7 @@ namespace DraviTo.SmartWeb
             binding.MaxBufferSize = 20000000;
             binding.MaxReceivedMessageSize = 20000000;
 
-            // Endpoint (server)
-            EndpointAddress endpoint = new EndpointAddress("https://api.smart-web.dk/service.php");
+            EndpointAddress endpoint = new EndpointAddress(url);
 
             WebServicePortClient client = new WebServicePortClient(binding, endpoint);
 
@@ -65,15 +68,13 @@ namespace DraviTo.SmartWeb
                 var user = nvc.Get("apiuser");
                 var pass = nvc.Get("apipass");
 
-                // The connection is made before the credential checks below, so empty credentials
-                // still reach the service first.
-                var client = SmartWeb.GetClient(user, pass);
-
                 if (string.IsNullOrWhiteSpace(user))
                     return "ERROR: Invalid apiuser: " + user;
 
                 if (string.IsNullOrWhiteSpace(pass))
                     return "ERROR: Invalid apipass: " + pass;
+
+                var client = SmartWeb.GetClient(user, pass);
 
                 // Method names are matched without regard to case.
                 switch (method.ToUpper())
