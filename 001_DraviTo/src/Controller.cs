@@ -27,6 +27,7 @@ namespace DraviTo
 
 		private VPN _vpn;
 		private RemoteMABVPN _remoteMabVpn;
+		private BBTerm.BBTerm _bbTerm;
 		private HttpListener _listener;
 		private Thread _listenerThread;
 
@@ -41,6 +42,7 @@ namespace DraviTo
 
 			_vpn = new VPN(this);
 			_remoteMabVpn = new RemoteMABVPN(this);
+			_bbTerm = new BBTerm.BBTerm(this);
 		}
 
 		public void addLogEntry(string text, bool isError)
@@ -139,6 +141,9 @@ namespace DraviTo
 
 					if(action.StartsWith("RemoteMABVPN_", StringComparison.OrdinalIgnoreCase))
 						return(_remoteMabVpn.DoAction(nvc));
+
+					if(action.StartsWith("BBTerm_", StringComparison.OrdinalIgnoreCase))
+						return(_bbTerm.DoAction(nvc));
 				}
 				return("ERROR: Controller.DoAction: Unknown action: " + action);
 			}

@@ -15,6 +15,23 @@ namespace DraviTo.BBTerm
     {
         #region IntegraterAPIFunctions
 
+        /// <summary>
+        /// Sets up the PayPoint component with its log folder and hooks its status and return
+        /// events; OpenConnection opens it.
+        /// </summary>
+        public PayPoint(BBTerm BBTerm)
+        {
+            _BBTerm = BBTerm;
+            _PayPoint = new PAYPOINTAPILib.paypoint();
+            _returnData = new NameValueCollection();
+
+            _logPath = Controller._logDir + "PayPoint\\";
+            System.IO.Directory.CreateDirectory(_logPath);
+
+            _PayPoint.statusEvent += OnStatus;
+            _PayPoint.returnEvent += OnReturn;
+        }
+
         // API Functions
         private PAYPOINTAPILib.paypoint _PayPoint { get; set; } // c# PayPoint.API object
         private BBTerm _BBTerm { get; set; }                    // c# BBTerm object
