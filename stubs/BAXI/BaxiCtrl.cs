@@ -104,15 +104,15 @@ namespace BBS.BAXI {
 				case 0x34: title = "AUTORISASJON"; break;
 				case 0x38: title = "INNSKUDD"; break;
 				case 0x39: title = "UTTAK"; break;
-				case 0x41: title = "ØKT AUTORISASJON"; break;
-				case 0x42: title = "REVERSERT AUTORISASJON"; break;
-				case 0x43: title = "FULLFØRT AUTORISASJON"; break;
+				case 0x41: title = "ØKT AUT."; break;
+				case 0x42: title = "REVERSERT AUT."; break;
+				case 0x43: title = "FULLFØRT AUT."; break;
 				default: return Reject(3, "Ukjent transaksjonstype " + args.Type1);
 			}
 			if (args.Type1 != 0x42 && args.Amount1 <= 0) {
 				return Reject(5, "Ugyldig beløp");
 			}
-			bool credit = args.Type1 == 0x31 || args.Type1 == 0x38;
+			Kind kind = args.Type1 == 0x31 || args.Type1 == 0x38 ? Kind.Credit : args.Type1 == 0x34 || args.Type1 == 0x41 ? Kind.Reserve : Kind.Debit;
 			return Request(title, cancelled => {
 				if (cancelled) {
 					LocalMode(false, "Avbrutt", "", null);
@@ -125,19 +125,19 @@ namespace BBS.BAXI {
 					if (args.Type1 >= 0x41 && !Authorizations.TryGetValue(reference, out reserved)) {
 						outcome = new Outcome { Reason = "Ukjent autorisasjon" };
 					} else if (args.Type1 == 0x42) {
-						outcome = Terminal.Transact(title, reserved, 0, true);
+						outcome = Terminal.Transact(title, reserved, 0, Kind.Release);
 						Authorizations.Remove(reference);
 					} else if (args.Type1 == 0x43) {
 						// Completing charges the amount in place of what was reserved.
 						Terminal.Release(reserved);
-						outcome = Terminal.Transact(title, args.Amount1, 0, false);
+						outcome = Terminal.Transact(title, args.Amount1, 0, Kind.Debit);
 						if (outcome.Approved) {
 							Authorizations.Remove(reference);
 						} else {
 							Terminal.Release(-reserved);
 						}
 					} else {
-						outcome = Terminal.Transact(title, args.Amount1, 0, credit);
+						outcome = Terminal.Transact(title, args.Amount1, 0, kind);
 						if (outcome.Approved && args.Type1 == 0x34) {
 							reference = "AUTH" + outcome.Stan;
 							Authorizations[reference] = args.Amount1;
@@ -219,7 +219,7 @@ namespace BBS.BAXI {
 		private void LocalMode(bool approved, string reason, string optionalData, Outcome outcome) {
 			var args = new LocalModeEventArgs {
 				Result = approved ? 1 : 2,
-				VerificationMethod = approved && outcome != null ? 0 : 2,
+				VerificationMethod = approved && outcome != null && !outcome.Credit ? 0 : 2,
 				RejectionReason = reason,
 				RejectionSource = approved ? 0 : 1,
 				ResponseCode = approved ? "00" : "05",

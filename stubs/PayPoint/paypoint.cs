@@ -99,7 +99,7 @@ namespace PAYPOINTAPILib {
 			}
 			bool credit = transType == 0x31 || transType == 0x38;
 			return Start(title, PaymentTerminal.CardDelay, () => {
-				Outcome outcome = Terminal.Transact(title, amount, cashbackAmount, credit);
+				Outcome outcome = Terminal.Transact(title, amount, cashbackAmount, credit ? Kind.Credit : Kind.Debit);
 				return Result(outcome.Approved, outcome.Approved ? "GODKJENT" : "AVVIST: " + outcome.Reason, outcome.Receipt,
 					outcome.Approved + ";" + outcome.Stan + ";" + (credit ? 2 : 0) + ";" + outcome.Amount + ";" + outcome.Time.ToString("yyyyMMddHHmmss"));
 			});
@@ -131,7 +131,11 @@ namespace PAYPOINTAPILib {
 				return 107;
 			}
 			if (!Terminal.Start(delay, () => Status(title + (delay > 100 ? ": SETT INN KORT" : "")), cancelled => {
-				bool approved = cancelled ? Result(false, "AVBRUTT", "", "") : work();
+				if (cancelled) {
+					Result(false, "AVBRUTT", "", "");
+				} else {
+					work();
+				}
 				Status(display);
 				isInBankMode = 0;
 				returnEvent?.Invoke();

@@ -15,11 +15,15 @@ using System.Threading.Tasks;
 
 namespace PaymentTerminalStandIn {
 
+	/// <summary>A debit is checked against the card's limit; only debits and credits go into the batch.</summary>
+	internal enum Kind { Debit, Credit, Reserve, Release }
+
 	internal sealed class Outcome {
 		public bool Approved;
 		public string Reason = "";
 		public string Receipt = "";
 		public long Amount;
+		public bool Credit;
 		public string Stan = "";
 		public DateTime Time = DateTime.Now;
 	}
@@ -96,19 +100,21 @@ namespace PaymentTerminalStandIn {
 		}
 
 		/// <summary>
-		/// A card transaction: a debit (purchase, withdrawal, authorization) is declined when it is over
-		/// what is left of the card's limit; a credit (refund, deposit) always goes through.
+		/// A card transaction: a debit (purchase, withdrawal) or reservation (authorization) is declined when
+		/// it is over what is left of the card's limit; a credit (refund, deposit) or release always goes through.
 		/// </summary>
-		public Outcome Transact(string title, long amount, long cashback, bool credit) {
-			var outcome = new Outcome { Amount = amount + cashback };
+		public Outcome Transact(string title, long amount, long cashback, Kind kind) {
+			var outcome = new Outcome { Amount = amount + cashback, Credit = kind == Kind.Credit || kind == Kind.Release };
 			lock (_batch) {
 				outcome.Stan = (++_stan).ToString("000000");
-				if (!credit && outcome.Amount > Available) {
+				if (!outcome.Credit && outcome.Amount > Available) {
 					outcome.Reason = "Over kortets grense";
 				} else {
 					outcome.Approved = true;
-					_used += credit ? -outcome.Amount : outcome.Amount;
-					_batch.Add(outcome);
+					_used += outcome.Credit ? -outcome.Amount : outcome.Amount;
+					if (kind == Kind.Debit || kind == Kind.Credit) {
+						_batch.Add(outcome);
+					}
 				}
 			}
 			var text = new StringBuilder();
@@ -137,7 +143,7 @@ namespace PaymentTerminalStandIn {
 			lock (_batch) {
 				long sum = 0;
 				foreach (Outcome o in _batch) {
-					sum += o.Amount;
+					sum += o.Credit ? -o.Amount : o.Amount;
 				}
 				Line(text, title, DateTime.Now.ToString("yyyy-MM-dd HH:mm"));
 				Line(text, "ANTALL " + _batch.Count, Money(sum));

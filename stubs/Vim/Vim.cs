@@ -241,7 +241,7 @@ namespace Verifone.Vim.Api {
 					listener.OnFailure(failure(FailureErrorType.WrongPassword, "Feil passord"));
 					return;
 				}
-				Outcome outcome = Device.Transact(title, Ore(p.Amount), Ore(p.CashbackAmount), refund);
+				Outcome outcome = Device.Transact(title, Ore(p.Amount), Ore(p.CashbackAmount), refund ? Kind.Credit : Kind.Debit);
 				var receipt = new Receipt { DocumentType = ReceiptDocumentType.CustomerReceipt, SignatureRequired = false,
 					Content = new ReceiptContent { Format = ReceiptFormatType.Text, Text = new TextContent { PlainText = outcome.Receipt } } };
 				Print(listener, PrintDocumentType.Receipt, outcome.Receipt);
@@ -317,13 +317,13 @@ namespace Verifone.Vim.Api {
 			}
 		}
 
-		/// <summary>Asks the till for input; null when it does not answer.</summary>
+		/// <summary>Asks the till for input; null when it cancels or does not answer (a timeout).</summary>
 		private static string Input(object listener, string prompt) {
 			var receiver = new InputReceiver();
 			var data = new InputRequestData { InputType = InputRequestType.Password, DeviceType = DeviceType.CashierDisplay, MinLength = 4, MaxLength = 8,
 				DisplayOutput = Output(DeviceType.CashierDisplay, prompt) };
 			(listener as IInputRequestListener)?.OnInputRequest(data, receiver);
-			if (receiver.Text == null) {
+			if (!receiver.Answered) {
 				(listener as ITimeoutListener)?.OnTimeout(new TimeoutReason { Reason = "No input: " + prompt });
 			}
 			return receiver.Text;
@@ -367,9 +367,10 @@ namespace Verifone.Vim.Api {
 
 		private sealed class InputReceiver : IInputReceiver {
 			public string Text;
-			public void InputText(string text) { Text = text; }
-			public void InputConfirmation(ConfirmType confirm) { Text = confirm.ToString(); }
-			public void InputCancel() { Text = null; }
+			public bool Answered;
+			public void InputText(string text) { Text = text; Answered = true; }
+			public void InputConfirmation(ConfirmType confirm) { Text = confirm.ToString(); Answered = true; }
+			public void InputCancel() { Answered = true; }
 		}
 
 		private sealed class PrintReceiver : IPrintReceiver {
