@@ -24,9 +24,7 @@ namespace BBS.BAXI {
 		public string PrintText = "";
 	}
 
-	public class BaxiErrorEventArgs : EventArgs {
-		public string ErrorString = "";
-	}
+	public class BaxiErrorEventArgs : EventArgs { }
 
 	public class StdRspReceivedArgs : EventArgs {
 		public string Response = "";

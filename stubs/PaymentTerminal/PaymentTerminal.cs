@@ -62,10 +62,6 @@ namespace PaymentTerminalStandIn {
 			get { return Limit - _used; }
 		}
 
-		public bool Busy {
-			get { lock (_batch) return _running != null; }
-		}
-
 		/// <summary>
 		/// Runs prompt, then work on a background thread once the card is presented (after delay ms), or at
 		/// once with cancelled = true when Cancel comes first. False when another request is still running.

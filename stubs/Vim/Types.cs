@@ -10,12 +10,12 @@ using Verifone.Vim.Api.Common.Token;
 using Verifone.Vim.Api.DeviceRequests.Display;
 
 namespace Verifone.Vim.Api.Common {
-	public enum TerminalCapabilitiesType { PrinterReceipt }
+	public enum TerminalCapabilitiesType { }
 	/// <summary>Ready is the zero member: the terminal takes requests.</summary>
 	public enum TerminalGlobalStatusType { Ready, Busy }
 	public enum ServiceIdentificationType { PrintLastReceipt = 1, PrintXReport = 2 }
 	public enum EcrCapabilitiesType { TerminalReplication, PrinterReceipt, PrinterDocument }
-	public enum LanguageType { Norwegian, English }
+	public enum LanguageType { Norwegian }
 	public enum FailureErrorType { NotFound, Refusal, Aborted, Busy, NotAllowed, NotSupported, WrongPassword }
 	public enum CurrencyType { NOK }
 	public enum ReconciliationType { AcquirerReconciliation }
@@ -68,7 +68,7 @@ namespace Verifone.Vim.Api.Common.Receipt {
 
 namespace Verifone.Vim.Api.Common.Token {
 	public enum TokenType { Customer }
-	public enum EnrolmentStatus { NotEnrolled, Enrolled }
+	public enum EnrolmentStatus { Enrolled }
 	public sealed class Token {
 		public TokenType Type;
 		public string Value, Expiry, SchemeId;
@@ -92,7 +92,7 @@ namespace Verifone.Vim.Api.Common.Token {
 
 namespace Verifone.Vim.Api.Common.PaymentInstrumentData {
 	public enum CardEntryMode { Chip }
-	public enum AlternativePaymentEntryMode { QrCode }
+	public enum AlternativePaymentEntryMode { }
 	public sealed class CardData {
 		public CardEntryMode EntryMode;
 		public string PaymentBrand, MaskedPan;
@@ -135,7 +135,7 @@ namespace Verifone.Vim.Api.DeviceRequests.Display {
 
 namespace Verifone.Vim.Api.DeviceRequests.Input {
 	public enum InputRequestType { Text, Confirmation, Password }
-	public enum ConfirmType { Yes, No }
+	public enum ConfirmType { Yes }
 	public interface IInputReceiver {
 		void InputText(string text);
 		void InputConfirmation(ConfirmType confirm);

@@ -2,9 +2,9 @@
 // terminal to connect, logs in to it and sends it requests. Here the terminal is on this machine
 // (stubs/PaymentTerminal): after Initialise it connects, once accepted it is ready, and each request's
 // display, input and print requests and its result reach the request's listener after the call has
-// returned. A refund asks for the merchant password (VIM_PASSWORD, default 1234). Requests are refused while
-// not logged in or while another one runs; an admin function the terminal does not know fails. Only the
-// members that DraviTo calls are here.
+// returned; what a listener throws is reported to the VIM listener (OnVimError). A refund asks for the
+// merchant password (VIM_PASSWORD, default 1234). Requests are refused while not logged in or while another
+// one runs; an admin function the terminal does not know fails. Only the members that DraviTo calls are here.
 using System;
 using System.Threading.Tasks;
 using PaymentTerminalStandIn;
@@ -23,7 +23,7 @@ using Verifone.Vim.Api.Parameters;
 using Verifone.Vim.Api.Results;
 
 namespace Verifone.Vim.Api.Configuration {
-	public enum VimLogLevel { INFO, DEBUG }
+	public enum VimLogLevel { DEBUG }
 
 	public sealed class VimConfig {
 		public string LogLocation;
@@ -236,7 +236,7 @@ namespace Verifone.Vim.Api {
 				EcrTransactionId = p.EcrTransactionId, TerminalTransactionId = new TransactionId("", DateTime.Now)
 			};
 			Run(p, listener, title + " " + PaymentTerminal.Money(Ore(p.Amount + p.CashbackAmount)), PaymentTerminal.CardDelay,
-				reason => listener.OnFailure(failure(FailureErrorType.Aborted, reason)), () => {
+				(error, reason) => listener.OnFailure(failure(error, reason)), () => {
 				if (refund && Input(listener, "Passord") != (Environment.GetEnvironmentVariable("VIM_PASSWORD") ?? "1234")) {
 					listener.OnFailure(failure(FailureErrorType.WrongPassword, "Feil passord"));
 					return;
@@ -276,7 +276,7 @@ namespace Verifone.Vim.Api {
 				Later(() => listener.OnFailure(failure(FailureErrorType.NotSupported, "Ukjent admin-kode " + (int)p.ServiceIdentification)));
 				return;
 			}
-			Run(p, listener, p.ServiceIdentification.ToString(), 100, reason => listener.OnFailure(failure(FailureErrorType.Aborted, reason)), () => {
+			Run(p, listener, p.ServiceIdentification.ToString(), 100, (error, reason) => listener.OnFailure(failure(error, reason)), () => {
 				Print(listener, PrintDocumentType.Report, p.ServiceIdentification == ServiceIdentificationType.PrintLastReceipt ? Device.LastReceipt : Device.Totals("X-RAPPORT", false));
 				listener.OnSuccess(new AdminResult { EcrId = p.EcrId });
 			});
@@ -284,8 +284,9 @@ namespace Verifone.Vim.Api {
 
 		public void StartBalanceInquiry(BalanceInquiryParameters p, IBalanceInquiryResultListener listener) {
 			Run(p, listener, "SALDO", PaymentTerminal.CardDelay,
-				reason => listener.OnFailure(new BalanceInquiryFailureResult { EcrId = p.EcrId, Error = FailureErrorType.Aborted, AdditionalReason = reason }), () => {
+				(error, reason) => listener.OnFailure(new BalanceInquiryFailureResult { EcrId = p.EcrId, Error = error, AdditionalReason = reason }), () => {
 				Print(listener, PrintDocumentType.Receipt, Device.Balance());
+				Display(listener, "SALDO", PaymentTerminal.Money(Device.Available));
 				listener.OnSuccess(new BalanceInquiryResult { EcrId = p.EcrId, TerminalId = "VIM" + Config.TerminalListeningPort,
 					PaymentAccountStatus = new PaymentAccountStatus { PaymentInstrumentData = Card(), CurrentBalance = Device.Available, CurrencyType = Config.DefaultCurrency } });
 			});
@@ -293,7 +294,7 @@ namespace Verifone.Vim.Api {
 
 		public void StartReconciliation(ReconciliationParameters p, IReconciliationResultListener listener) {
 			Run(p, listener, "AVSTEMMING", 100,
-				reason => listener.OnFailure(new ReconciliationFailureResult { EcrId = p.EcrId, Error = FailureErrorType.Aborted, AdditionalReason = reason }), () => {
+				(error, reason) => listener.OnFailure(new ReconciliationFailureResult { EcrId = p.EcrId, Error = error, AdditionalReason = reason }), () => {
 				Print(listener, PrintDocumentType.Report, Device.Totals("AVSTEMMING", true));
 				listener.OnSuccess(new ReconciliationResult { EcrId = p.EcrId });
 			});
@@ -303,17 +304,17 @@ namespace Verifone.Vim.Api {
 		/// Runs a request on the terminal once the call has returned: refused (fail) when not logged in or
 		/// busy, else the prompt on the display, then work when the card is presented, or fail on an abort.
 		/// </summary>
-		private void Run(RequestParameters p, object listener, string title, int delay, Action<string> fail, Action work) {
+		private void Run(RequestParameters p, object listener, string title, int delay, Action<FailureErrorType, string> fail, Action work) {
 			if (_loggedIn != p.EcrId) {
-				Later(() => fail("Ikke logget inn"));
-			} else if (!Device.Start(delay, () => Display(listener, title, delay > 100 ? "SETT INN KORT" : ""), cancelled => {
+				Later(() => fail(FailureErrorType.NotAllowed, "Ikke logget inn"));
+			} else if (!Device.Start(delay, () => Report(() => Display(listener, title, delay > 100 ? "SETT INN KORT" : "")), cancelled => Report(() => {
 				if (cancelled) {
-					fail("Avbrutt");
+					fail(FailureErrorType.Aborted, "Avbrutt");
 				} else {
 					work();
 				}
-			})) {
-				Later(() => fail("Terminalen er opptatt"));
+			}))) {
+				Later(() => fail(FailureErrorType.Busy, "Terminalen er opptatt"));
 			}
 		}
 
@@ -358,11 +359,21 @@ namespace Verifone.Vim.Api {
 			return (long)Math.Round(amount * 100);
 		}
 
-		private static void Later(Action action) {
+		/// <summary>Calls the till back once the call that asked has returned.</summary>
+		private void Later(Action action) {
 			Task.Run(async () => {
 				await Task.Delay(50);
-				action();
+				Report(action);
 			});
+		}
+
+		/// <summary>Runs a call back into the till; what it throws is reported with OnVimError.</summary>
+		private void Report(Action action) {
+			try {
+				action();
+			} catch (Exception e) {
+				_vimListener?.OnVimError(new VimErrorEvent { Exception = e });
+			}
 		}
 
 		private sealed class InputReceiver : IInputReceiver {
