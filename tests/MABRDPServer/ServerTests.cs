@@ -57,7 +57,7 @@ namespace Tests.MABRDPServer
             psi.EnvironmentVariables["MSMQ_ROOT"] = Path.Combine(_root, "msmq");
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
             _server = Process.Start(psi);
-            Assert.Equal(Tuple.Create(-1L, "\u0001", ""), Receive());
+            Assert.Equal(Tuple.Create(-1L, "1", ""), Receive());
         }
 
         byte[] Read(int count)
@@ -82,7 +82,7 @@ namespace Tests.MABRDPServer
                 if (length == -1)
                 {
                     byte status = Read(1)[0];
-                    return Tuple.Create(length, ((char)status).ToString(), status == 1 ? "" : Encoding.UTF8.GetString(Read(nameLength)));
+                    return Tuple.Create(length, status.ToString(), status == 1 ? "" : Encoding.UTF8.GetString(Read(nameLength)));
                 }
                 string name = Encoding.UTF8.GetString(Read(nameLength));
                 return Tuple.Create(length, name, Encoding.UTF8.GetString(Read((int)length)));
@@ -115,7 +115,7 @@ namespace Tests.MABRDPServer
         // The server confirms a file before it closes it.
         void WaitForFile(string path, string text) => WaitFor(() => File.Exists(Tmp(path)) && File.ReadAllText(Tmp(path)) == text);
 
-        static Tuple<long, string, string> Confirmed(string name) => Tuple.Create(-1L, "\t", name);
+        static Tuple<long, string, string> Confirmed(string name) => Tuple.Create(-1L, "9", name);
 
         [Fact]
         public void ClientFilesLandInToMABAndAreConfirmed()
@@ -164,7 +164,7 @@ namespace Tests.MABRDPServer
 
             // Status command: [-1][1 + name length][status 9][name].
             foreach (string name in new[] { "waiting.txt", "new.txt" })
-                Write(-1, Encoding.UTF8.GetBytes("\t" + name), new byte[0]);
+                Write(-1, new byte[] { 9 }.Concat(Encoding.UTF8.GetBytes(name)).ToArray(), new byte[0]);
             WaitFor(() => !Directory.EnumerateFiles(Tmp("FromMAB")).Any());
         }
 
