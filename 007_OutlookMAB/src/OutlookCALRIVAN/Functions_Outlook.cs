@@ -8,7 +8,7 @@ namespace OutlookCALRIVAN
     using System.Windows.Forms;
     using HtmlAgilityPack;
     using Microsoft.CSharp.RuntimeBinder;
-    using Functions = Common.Functions;
+    using Functions = CALRIVANDotNetTools.Functions;
     using Log = Common.Log;
     using Application = Microsoft.Office.Interop.Outlook.Application;
     using Office = Microsoft.Office.Core;

@@ -43,13 +43,13 @@ namespace OutlookCALRIVAN
             switch (control.Id)
             {
                 case "btnCalrivanSettings":
-                    return Properties.Resources.bt_settings_48px;
+                    return Resources.bt_settings_48px;
                 case "btnTabCalrivanCopyEmail":
                 case "btnTabMailCopyEmail":
                 case "btnAttachmentsSave":
-                    return Properties.Resources.bt_calrivan_64px;
+                    return Resources.bt_calrivan_64px;
                 default:
-                    return Properties.Resources.bt_calrivan_32px;
+                    return Resources.bt_calrivan_32px;
             }
         }
 

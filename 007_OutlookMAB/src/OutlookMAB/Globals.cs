@@ -22,6 +22,8 @@ namespace OutlookMAB
         /// </summary>
         private static Factory _factory;
         
+        private static ThisAddIn _ThisAddIn;
+        
         private static ThisRibbonCollection _ThisRibbonCollection;
         
         private static ThisFormRegionCollection _ThisFormRegionCollection;

@@ -1,4 +1,4 @@
-using Common;
+using OutlookCALRIVAN.Common;
 using System;
 using System.Reflection;
 using System.Windows.Forms;

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using Common;
-using MABDotNetTools;
+using OutlookCALRIVAN.Common;
+using CALRIVANDotNetTools;
 using Outlook = Microsoft.Office.Interop.Outlook;
 using Microsoft.Office.Tools.Outlook;
 using Office = Microsoft.Office.Core;
@@ -18,6 +18,27 @@ namespace OutlookMAB
         /// </summary>
         private string _path = Path.Combine(Path.GetTempPath(), "MAB_WinPipe");
         private List<AutoMoveIncomingMailsStruct> _autoMoveIncomingMailsList = new List<AutoMoveIncomingMailsStruct>();
+        private KeyHook _keyHook;
+        private Office.IRibbonExtensibility ribbon;
+        private Task _autoMoveIncomingMailsHandler;
+        private bool _isDebugEnabled;
+
+        /// <summary>
+        /// Settings are loaded before anything reads them; then the add-in hooks sending and
+        /// quitting, and UpdateSubscriptions starts the Ctrl+| key hook and the auto-move loop.
+        /// </summary>
+        private void ThisAddIn_Startup(object sender, EventArgs e)
+        {
+            Common.Log.AddLogEntry("Starting Outlook.");
+            Settings.LoadSettings();
+            _isDebugEnabled = Settings.Debug;
+            _keyHook = new KeyHook();
+
+            Application.ItemSend += OnItemSend;
+            ((Outlook.ApplicationEvents_11_Event)Application).Quit += ThisAddIn_Quit;
+
+            UpdateSubscriptions();
+        }
 
         /// <summary>
         /// A failure in Unsubscribe is logged, and if logging itself throws, the error is shown in
