@@ -80,6 +80,7 @@ namespace Microsoft.Office.Interop.Outlook
     {
         private readonly List<object> _selection = new List<object>();
         private readonly List<Attachment> _attachments = new List<Attachment>();
+        private Form _window;
 
         internal Explorer(Application application)
         {
@@ -100,6 +101,30 @@ namespace Microsoft.Office.Interop.Outlook
             _selection.Clear();
             _attachments.Clear();
         }
+
+        /// <summary>Shows the explorer's window: the current folder's items, where a click selects.
+        /// Keys pressed in it reach the program's key hooks; closing it quits Outlook.</summary>
+        public void Display()
+        {
+            var list = new ListBox { Dock = DockStyle.Fill, SelectionMode = SelectionMode.MultiExtended };
+            foreach (object item in CurrentFolder.Items)
+            {
+                list.Items.Add(item);
+                if (_selection.Contains(item))
+                    list.SelectedItems.Add(item);
+            }
+            list.SelectedIndexChanged += (s, e) =>
+            {
+                _selection.Clear();
+                _selection.AddRange(list.SelectedItems.Cast<object>());
+            };
+            _window = new Form { Text = CurrentFolder.FolderPath + " - Outlook" };
+            _window.Controls.Add(list);
+            _window.FormClosed += (s, e) => Application.Quit();
+            _window.Show();
+        }
+
+        public void Close() => _window?.Close();
 
         /// <summary>Highlights attachments of the selected mail, as in the reading pane.</summary>
         public void SelectAttachments(params Attachment[] attachments) => _attachments.AddRange(attachments);
@@ -228,6 +253,12 @@ namespace Microsoft.Office.Interop.Outlook
             if (!Directory.Exists(folder))
                 throw new COMException("The folder " + EntryIDFolder + " does not exist.");
             return FolderAt(folder);
+        }
+
+        public object GetItemFromID(string EntryIDItem, object EntryIDStore = null)
+        {
+            string file = Path.Combine(Root, FromId(EntryIDItem));
+            return (File.Exists(file) ? ItemAt(file) : null) ?? throw new COMException("The item " + EntryIDItem + " does not exist.");
         }
 
         public MAPIFolder GetDefaultFolder(OlDefaultFolders FolderType)

@@ -25,6 +25,8 @@ namespace Microsoft.Office.Interop.Outlook
         public object Parent => Session.FolderAt(Path.GetDirectoryName(File));
         public virtual string Subject { get; set; }
 
+        public override string ToString() => Subject;
+
         /// <summary>Moves the item's file into the folder and returns the item.</summary>
         public object Move(MAPIFolder DestFldr)
         {
