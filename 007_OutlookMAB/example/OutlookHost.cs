@@ -63,11 +63,11 @@ namespace OutlookHost
             return Application.Session.GetItemFromID(BitConverter.ToString(Encoding.UTF8.GetBytes(path.Replace('\\', '/'))).Replace("-", ""));
         }
 
-        /// <summary>Clicks the control: its onAction gets the control (and, for a check box or
+        /// <summary>Clicks the control (by id, or the first one with that onAction): its onAction gets the control (and, for a check box or
         /// toggle button, its new state); the result is what the callback returned.</summary>
         public object Click(string id)
         {
-            XElement control = Find(_ui, id) ?? _ui.Descendants(Ui + "dynamicMenu")
+            XElement control = Find(_ui, id) ?? _ui.Descendants().FirstOrDefault(e => (string)e.Attribute("onAction") == id) ?? _ui.Descendants(Ui + "dynamicMenu")
                 .Select(menu => Find(XElement.Parse((string)Call((string)menu.Attribute("getContent"), Control(menu))), id))
                 .FirstOrDefault(c => c != null);
             if (control == null)
