@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -15,10 +16,11 @@ namespace Tests.OutlookMAB
 {
     /// <summary>
     /// The add-in, loaded once as the example host loads it (the runtime allows one per process), on a
-    /// copy of the sample mailbox; HOME (settings in Mono's registry, the log) and the queue folder
-    /// are temporary.
+    /// copy of the sample mailbox. Its settings (HKCU in Mono's registry), log and queue folder are
+    /// temporary: Mono reads HOME once, when the process starts, so its registry's user folder is
+    /// pointed at the temporary one here, and the log follows XDG_DATA_HOME.
     /// </summary>
-    public class AddInFixture
+    public class AddInFixture : IDisposable
     {
         public readonly string Home = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "outlookmab-" + Guid.NewGuid().ToString("N"))).FullName;
         public readonly string Mailbox;
@@ -26,7 +28,8 @@ namespace Tests.OutlookMAB
 
         public AddInFixture()
         {
-            Environment.SetEnvironmentVariable("HOME", Home);
+            typeof(Registry).Assembly.GetType("Microsoft.Win32.KeyHandler")?.GetField("user_store", BindingFlags.Static | BindingFlags.NonPublic)?.SetValue(null, Path.Combine(Home, "registry"));
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Home);
             Environment.SetEnvironmentVariable("MSMQ_ROOT", Path.Combine(Home, "msmq"));
             Mailbox = Path.Combine(Home, "mailbox");
             foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mailbox"), "*", SearchOption.AllDirectories))
@@ -37,6 +40,8 @@ namespace Tests.OutlookMAB
             }
             Host = new Host(Mailbox);
         }
+
+        public void Dispose() => Directory.Delete(Home, true);
     }
 
     public class AddInTests : IClassFixture<AddInFixture>
