@@ -31,6 +31,9 @@ namespace OutlookHost
             _ribbon = _addIn.CreateRibbonExtensibility();
             _ui = XElement.Parse(_ribbon.GetCustomUI("Microsoft.Outlook.Explorer"));
             Call((string)_ui.Attribute("onLoad"), this);
+            // Drawing the ribbon, Office asks each control for its image.
+            foreach (XElement control in _ui.Descendants().Where(e => e.Attribute("getImage") != null))
+                ((IDisposable)Call((string)control.Attribute("getImage"), Control(control))).Dispose();
             _addIn.FinishInitialization();
         }
 

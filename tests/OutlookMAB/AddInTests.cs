@@ -41,7 +41,12 @@ namespace Tests.OutlookMAB
             Host = new Host(Mailbox);
         }
 
-        public void Dispose() => Directory.Delete(Home, true);
+        public void Dispose()
+        {
+            // Mono's registry writes changed keys out when the process ends, unless flushed now.
+            Registry.CurrentUser.OpenSubKey(@"Software\Elraren\OutlookMAB").Flush();
+            Directory.Delete(Home, true);
+        }
     }
 
     public class AddInTests : IClassFixture<AddInFixture>
