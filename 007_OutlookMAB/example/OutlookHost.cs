@@ -39,11 +39,13 @@ namespace OutlookHost
 
         public Outlook.Application Application { get; }
         public Outlook.Explorer Explorer => Application.ActiveExplorer();
-        public int Invalidations { get; private set; }
 
         object IServiceProvider.GetService(Type serviceType) => serviceType == typeof(Outlook.Application) ? Application : null;
 
-        void IRibbonUI.Invalidate() => Invalidations++;
+        /// <summary>The example draws no ribbon: Pressed asks the callbacks each time.</summary>
+        void IRibbonUI.Invalidate()
+        {
+        }
 
         /// <summary>Selects items by their path in the mailbox ("Inbox/Welcome.eml"); "path:file"
         /// highlights that attachment of the mail instead.</summary>
@@ -66,8 +68,9 @@ namespace OutlookHost
             return Application.Session.GetItemFromID(BitConverter.ToString(Encoding.UTF8.GetBytes(path.Replace('\\', '/'))).Replace("-", ""));
         }
 
-        /// <summary>Clicks the control (by id, or the first one with that onAction): its onAction gets the control (and, for a check box or
-        /// toggle button, its new state); the result is what the callback returned.</summary>
+        /// <summary>Clicks the control (by id, or the first one with that onAction): its onAction gets
+        /// the control (and, for a check box or toggle button, its new state); the result is what the
+        /// callback returned.</summary>
         public object Click(string id)
         {
             XElement control = Find(_ui, id) ?? _ui.Descendants().FirstOrDefault(e => (string)e.Attribute("onAction") == id) ?? _ui.Descendants(Ui + "dynamicMenu")
