@@ -159,12 +159,14 @@ namespace Tests.OutlookMAB
         [Fact]
         public void CopyEmail_SavesItemsAndPutsTheFileListOnTheClipboard()
         {
-            _host.Select("Inbox/Referat.eml", "Contacts/Ola Nordmann.vcf");
+            // An item selected after a contact is saved too.
+            _host.Select("Contacts/Ola Nordmann.vcf", "Inbox/Referat.eml");
             _host.Click("ctxCopyEmail");
 
             string xml = Clipboard.GetText();
-            Assert.Contains("Name=\"Møtereferat.msg\"", xml);
-            Assert.Contains("Name=\"Nordmann Ola.vcf\" Type=\".vcf\"", xml);
+            // The folder keeps earlier saves, so a name may have a number added.
+            Assert.Matches("Name=\"Møtereferat( \\(\\d+\\))?\\.msg\"", xml);
+            Assert.Matches("Name=\"Nordmann Ola( \\(\\d+\\))?\\.vcf\" Type=\"\\.vcf\"", xml);
             Assert.Equal(xml, File.ReadAllText(Directory.GetFiles(_saved, "FileToMAB*.xml").OrderBy(File.GetLastWriteTime).Last()));
         }
 

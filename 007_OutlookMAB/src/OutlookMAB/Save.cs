@@ -319,18 +319,13 @@ namespace OutlookMAB
                     if (selectedItem is Microsoft.Office.Interop.Outlook.ContactItem)
                     {
                             Microsoft.Office.Interop.Outlook.ContactItem contactItem = (Microsoft.Office.Interop.Outlook.ContactItem)(selectedItem);
-                            // break ends the whole selection loop, not just this branch, so this
-                            // item is the last one handled. The same applies to the appointment,
-                            // task and meeting branches below.
                             if (contactItem == null) break;
                             string filename = MABDotNetTools.Functions.GetValidFileName(contactItem.LastFirstSpaceOnly + ".vcf");
                             string uniqueFilePath = MABDotNetTools.Functions.GetUniqueFilePath(Path.Combine(savePath, filename), false);
                             Common.Log.AddLogEntry("Save.SaveSelectedItems	Saving contact: " + uniqueFilePath);
                             contactItem.SaveAs(uniqueFilePath, Microsoft.Office.Interop.Outlook.OlSaveAsType.olVCard);
                             savedFiles.Add(uniqueFilePath);
-                            // Leaving the loop here means items selected after this contact are
-                            // not saved.
-                            break;
+                            continue;
                     }
 
                     if (selectedItem is Microsoft.Office.Interop.Outlook.AppointmentItem)
@@ -342,7 +337,7 @@ namespace OutlookMAB
                             Common.Log.AddLogEntry("Save.SaveSelectedItems	Saving appointment: " + uniqueFilePath);
                             appointmentItem.SaveAs(uniqueFilePath, Microsoft.Office.Interop.Outlook.OlSaveAsType.olICal);
                             savedFiles.Add(uniqueFilePath);
-                            break;
+                            continue;
                     }
 
                     if (selectedItem is Microsoft.Office.Interop.Outlook.TaskItem)
@@ -354,7 +349,7 @@ namespace OutlookMAB
                             Common.Log.AddLogEntry("Save.SaveSelectedItems	Saving Task: " + uniqueFilePath);
                             taskItem.SaveAs(uniqueFilePath, Microsoft.Office.Interop.Outlook.OlSaveAsType.olMSGUnicode);
                             savedFiles.Add(uniqueFilePath);
-                            break;
+                            continue;
                     }
 
                     if (selectedItem is Microsoft.Office.Interop.Outlook.MeetingItem)
@@ -366,7 +361,7 @@ namespace OutlookMAB
                             Common.Log.AddLogEntry("Save.SaveSelectedItems	Saving MeetingItem: " + uniqueFilePath);
                             meetingItem.SaveAs(uniqueFilePath, Microsoft.Office.Interop.Outlook.OlSaveAsType.olICal);
                             savedFiles.Add(uniqueFilePath);
-                            break;
+                            continue;
 
                     }
                 }
