@@ -36,11 +36,18 @@ namespace Tests.DraviTo {
 			return _controller.DoAction(nvc);
 		}
 
-		/// <summary>The STATUS attributes once the condition holds (at most 5 s).</summary>
+		/// <summary>
+		/// The STATUS attributes once the condition holds (at most 5 s). A poll that meets the terminal's event
+		/// thread writing the results can answer "ERROR: ... Collection was modified"; like a till, poll again.
+		/// </summary>
 		private XElement WaitStatus(Func<XElement, bool> condition) {
 			XElement data = null;
 			for (DateTime end = DateTime.Now.AddSeconds(5); DateTime.Now < end; Thread.Sleep(100)) {
-				data = XDocument.Parse(Run("action=BBTerm_STATUS")).Root.Element("Data");
+				string answer = Run("action=BBTerm_STATUS");
+				if (answer.EndsWith("Collection was modified; enumeration operation may not execute.")) {
+					continue;
+				}
+				data = XDocument.Parse(answer).Root.Element("Data");
 				if (condition(data)) {
 					break;
 				}

@@ -158,7 +158,9 @@ namespace Tests.MABRDPServer
 
             // The watcher starts after the scan; the start-up's log ends with a line of dashes.
             WaitFor(() => Regex.IsMatch(File.ReadAllText(Directory.GetFiles(Tmp("logs")).Single()), "Starting file watcher[\\s\\S]*-{19}"));
-            File.WriteAllText(Tmp("FromMAB/new.txt"), "watched");
+            // Written beside FromMAB and moved in: another process's open file is no lock to Mono's reader.
+            File.WriteAllText(Tmp("new.txt"), "watched");
+            File.Move(Tmp("new.txt"), Tmp("FromMAB/new.txt"));
             Assert.Equal(Tuple.Create(7L, "new.txt", "watched"), Receive());
             Assert.True(File.Exists(Tmp("FromMAB/waiting.txt")));
 
