@@ -374,9 +374,9 @@ namespace MABRDP.Server
                     {
                         IntPtr fileHandle = Marshal.ReadIntPtr(fileHandlePointer);
                         WtsApi32.WTSFreeMemory(fileHandlePointer);
-                        // Mono takes no handle that it did not open itself: there the channel's file is opened by its path
+                        // Mono takes no handle that it did not open itself: there the channel's file is opened by its path, unbuffered, as Mono drops what it read ahead when the handle is asked for
                         fileStream = Type.GetType("Mono.Runtime") == null ? new FileStream(new Microsoft.Win32.SafeHandles.SafeFileHandle(fileHandle, false), FileAccess.ReadWrite, 1600, true)
-                            : new FileStream("/proc/self/fd/" + fileHandle, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1600, true);
+                            : new FileStream("/proc/self/fd/" + fileHandle, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1, true);
                         var readObject = new ObjectState();
                         readObject.RDPStream = fileStream;
                         sendAsyncResult = fileStream.BeginRead(readObject.Buffer, 0, 8, CallBack, readObject);

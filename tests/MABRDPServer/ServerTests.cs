@@ -126,6 +126,13 @@ namespace Tests.MABRDPServer
             Assert.Equal(Confirmed("report.txt"), Receive());
             WaitForFile("ToMAB/report.txt", "hello");
 
+            // A body far larger than the channel's buffer arrives whole, and the next file after it.
+            var body = new byte[200000];
+            new Random().NextBytes(body);
+            Write(body.Length, Encoding.UTF8.GetBytes("big.bin"), body);
+            Assert.Equal(Confirmed("big.bin"), Receive());
+            WaitFor(() => File.Exists(Tmp("ToMAB/big.bin")) && File.ReadAllBytes(Tmp("ToMAB/big.bin")).SequenceEqual(body));
+
             SendFile("empty.txt", "");
             Assert.Equal(Confirmed("empty.txt"), Receive());
             WaitForFile("ToMAB/empty.txt", "");
