@@ -128,9 +128,10 @@ namespace DraviTo.BBTerm
 				_BAXI.ComPort = port;
 			}
 
-			int rc = _BAXI.Open();
-
 			_command = "OpenConnection";
+			Task<LocalModeEventArgs> localModeTask = GetOnLocalMode();
+
+			int rc = _BAXI.Open();
 
 			// A return code of zero or below counts as failure here and in every other BAXI call
 			// in this class.
@@ -142,7 +143,7 @@ namespace DraviTo.BBTerm
 
 			// This waits for the LocalMode event with no timeout. If the terminal never answers,
 			// the task never completes.
-			LocalModeEventArgs eventLocalModeArgs = await GetOnLocalMode();
+			LocalModeEventArgs eventLocalModeArgs = await localModeTask;
 
 			if (eventLocalModeArgs.Result == 1)
 			{
