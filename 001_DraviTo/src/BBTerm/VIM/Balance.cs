@@ -86,8 +86,9 @@ namespace DraviTo.BBTerm.VIM
         public void OnPrintRequest(PrintRequestData requestData, IPrintReceiver printReceiver)
         {
             Log.AddLogEntry("VIM.Balance.OnPrintRequest\t" + requestData.ToString());
-            // Unlike Admin, PrintSuccess is never called on printReceiver here.
+            // As in Admin, PrintSuccess is called on printReceiver here.
             VimHelper.PrintRequestData = requestData;
+            printReceiver.PrintSuccess();
         }
 
         public void OnTimeout(TimeoutReason timeoutReason)
