@@ -167,16 +167,19 @@ namespace Tests.DraviTo
 			_service.Ip("addr add 10.9.1.1/24 dev vd1");
 			_service.Ip("route add 10.77.0.0/16 via 10.9.1.254 dev vd1");
 			_service.Ip("route add 192.0.2.0/26 dev vd1");
-			string reply = _service.CSharp(
+			Func<string, string> fix = destination => _service.CSharp(
 				"DraviTo.Network.VPN._VPNConnectionName = \"vd1\";"
 				+ "var nvc = new System.Collections.Specialized.NameValueCollection { { \"action\", \"IP_FIXREMOTEMABVPNROUTES\" },"
-				+ " { \"destination\", \"10.20.0.0\" }, { \"ServerIP\", \"203.0.113.10\" }, { \"PingIP\", \"10.30.5.0\" } };"
+				+ " { \"destination\", \"" + destination + "\" }, { \"ServerIP\", \"203.0.113.10\" }, { \"PingIP\", \"10.30.5.0\" } };"
 				+ "Console.Write(new DraviTo.Controller().DoAction(nvc));");
-			Assert.Equal("OK", reply);
-
-			string[] table = _service.Ip("route show dev vd1").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()).ToArray();
-			Assert.Equal(new[] { "10.20.0.0/16 scope link metric 100", "10.30.5.0/24 scope link metric 100", "203.0.113.10 scope link metric 100" }, table.OrderBy(l => l));
+			Func<string[]> table = () => _service.Ip("route show dev vd1").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()).OrderBy(l => l).ToArray();
+			Assert.Equal("OK", fix("10.20.0.0"));
+			Assert.Equal(new[] { "10.20.0.0/16 scope link metric 100", "10.30.5.0/24 scope link metric 100", "203.0.113.10 scope link metric 100" }, table());
 			Assert.Contains("10.9.0.0/24", _service.Ip("route show dev vd0"));
+
+			// A destination that is no address is reported; the other routes still come back.
+			Assert.Equal("ERROR: Failed to parse IP: vpn.example\n", fix("vpn.example"));
+			Assert.Equal(new[] { "10.30.5.0/24 scope link metric 100", "203.0.113.10 scope link metric 100" }, table());
 		}
 	}
 }

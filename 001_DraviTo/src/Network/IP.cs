@@ -329,7 +329,7 @@ namespace DraviTo.Network
 						pingResult.Attributes.Append(paddress);
 
 						XmlAttribute TTL = XmlDoc.CreateAttribute("TTL");
-						TTL.Value = reply.Options.Ttl.ToString();
+						TTL.Value = (reply.Options != null) ? reply.Options.Ttl.ToString() : "";
 						pingResult.Attributes.Append(TTL);
 
 						XmlAttribute prtt = XmlDoc.CreateAttribute("buffer");
@@ -474,7 +474,12 @@ namespace DraviTo.Network
 					// The mask is derived from the text of s, not from the parsed address. Input
 					// that does not split into at least four dot-separated parts adds no route and
 					// no error.
-					System.Net.IPAddress IPAdress = System.Net.IPAddress.Parse(s);
+					System.Net.IPAddress IPAdress = null;
+					if (!System.Net.IPAddress.TryParse(s, out IPAdress))
+					{
+						sReturn += "ERROR: Failed to parse IP: " + s + System.Environment.NewLine;
+						continue;
+					}
 
 					System.Net.IPAddress ipSubnetMask = null;
 					string[] octets = s.Split(new char[] { '.' });
