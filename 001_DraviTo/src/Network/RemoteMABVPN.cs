@@ -663,7 +663,7 @@ namespace DraviTo.Network
                     log("Status", "ErrorCode \t" + activeConnection.GetConnectionStatus().ErrorCode.ToString());
 
                     XmlAttribute localEndPointAttribute = resultXml.CreateAttribute("LocalEndPoint");
-                    localEndPointAttribute.Value = activeConnection.GetConnectionStatus().LocalEndPoint.ToString();
+                    localEndPointAttribute.Value = activeConnection.GetConnectionStatus().LocalEndPoint?.ToString();
                     statusNode.Attributes.Append(localEndPointAttribute);
                     log("Status", "LocalEndPoint \t" + activeConnection.GetConnectionStatus().LocalEndPoint?.ToString());
 
@@ -673,7 +673,7 @@ namespace DraviTo.Network
                     log("Status", "PhoneNumber \t" + activeConnection.GetConnectionStatus().PhoneNumber);
 
                     XmlAttribute remoteEndPointAttribute = resultXml.CreateAttribute("RemoteEndPoint");
-                    remoteEndPointAttribute.Value = activeConnection.GetConnectionStatus().RemoteEndPoint.ToString();
+                    remoteEndPointAttribute.Value = activeConnection.GetConnectionStatus().RemoteEndPoint?.ToString();
                     statusNode.Attributes.Append(remoteEndPointAttribute);
                     log("Status", "RemoteEndPoint \t" + activeConnection.GetConnectionStatus().RemoteEndPoint?.ToString());
 
