@@ -728,10 +728,9 @@ namespace DraviTo.Network {
 					stat.Attributes.Append(error1);
 					log("Status", "ErrorCode \t" + conn.GetConnectionStatus().ErrorCode.ToString());
 					XmlAttribute localep = xmlDoc.CreateAttribute("LocalEndPoint");
-					// LocalEndPoint and RemoteEndPoint are converted without a null check here,
-					// even though the log lines use ?. on them. A null endpoint throws, and the
-					// catch block returns an error string instead of XML.
-					localep.Value = conn.GetConnectionStatus().LocalEndPoint.ToString();
+					// LocalEndPoint and RemoteEndPoint may be null; a null endpoint is reported
+					// as an empty attribute value.
+					localep.Value = conn.GetConnectionStatus().LocalEndPoint?.ToString() ?? "";
 					stat.Attributes.Append(localep);
 					log("Status", "LocalEndPoint \t" + conn.GetConnectionStatus().LocalEndPoint?.ToString());
 					XmlAttribute phone = xmlDoc.CreateAttribute("PhoneNumber");
@@ -739,7 +738,7 @@ namespace DraviTo.Network {
 					stat.Attributes.Append(phone);
 					log("Status", "PhoneNumber \t" + conn.GetConnectionStatus().PhoneNumber);
 					XmlAttribute remoteep = xmlDoc.CreateAttribute("RemoteEndPoint");
-					remoteep.Value = conn.GetConnectionStatus().RemoteEndPoint.ToString();
+					remoteep.Value = conn.GetConnectionStatus().RemoteEndPoint?.ToString() ?? "";
 					stat.Attributes.Append(remoteep);
 					log("Status", "RemoteEndPoint \t" + conn.GetConnectionStatus().RemoteEndPoint?.ToString());
 					// IP projection information is available only once the IP layer has been
