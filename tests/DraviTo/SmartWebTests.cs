@@ -86,8 +86,8 @@ namespace Tests.DraviTo {
 		[Fact]
 		public void SetProductTaxRate_SetsTheVatGroupOfEachProduct() {
 			Assert.Equal("SetTaxRate: 100 - 15% (VatGroupID: 2)\nSetTaxRate: 103 - 0% (VatGroupID: 1)\n"
-				+ "SetTaxRate failed for: 999;25\nSetTaxRate failed for: x;25",
-				Run("SETPRODUCTTAXRATE", "csv", "100;15\n103;0\n999;25\nx;25"));
+				+ "SetTaxRate failed for: 999;25\nSetTaxRate failed for: x;25\nSetTaxRate failed for: 101;x\nSetTaxRate failed for: 101",
+				Run("SETPRODUCTTAXRATE", "csv", "100;15\n103;0\n999;25\nx;25\n101;x\n101"));
 		}
 
 		[Fact]

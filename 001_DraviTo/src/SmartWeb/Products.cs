@@ -137,7 +137,7 @@ namespace DraviTo.SmartWeb
                 string line;
                 while ((line = reader.ReadLine()) != null)
                 {
-                    // A line without a semicolon throws on rows[1] and stops the whole run.
+                    // A line without a semicolon is reported as failed and the run goes on.
                     var rows = line.Split(';');
 
                     int id = -1;
@@ -145,10 +145,11 @@ namespace DraviTo.SmartWeb
                     int taxId = 0;
 
                     Int32.TryParse(rows[0], out id);
-                    Int32.TryParse(rows[1], out taxRate);
+                    if (rows.Length < 2 || !Int32.TryParse(rows[1], out taxRate))
+                        taxRate = -1;
 
-                    // A failed parse leaves 0, so a bad id fails the id > 0 test; a bad rate reads
-                    // as 0 and passes.
+                    // A failed parse leaves 0, so a bad id fails the id > 0 test; a bad or missing
+                    // rate is set to -1 and fails the rate test.
                     if (id > 0 && taxRate > -1)
                     {
                         switch (taxRate)
