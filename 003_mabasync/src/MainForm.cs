@@ -285,8 +285,8 @@ namespace mabasync
                             Logg("* Transfer file to terminal");
                             this.Text = "Overfører data til terminalen...";
                             this.Update();
-                            // An empty return only means no exception was thrown. A size mismatch
-                            // on the device is not reported here.
+                            // An empty return means the copy went through. An exception or a size
+                            // mismatch on the device returns a message.
                             exec = sync.TransferDB();
                             if (exec != "")
                             {

@@ -128,10 +128,17 @@ namespace mabasync
             {
                 if (File.Exists("lager.sdf"))
                 {
-                    // The results of CopyFileToTerminal and TransferDBOk are logged at most, not
-                    // returned.
-                    CopyFileToTerminal("lager.sdf", MainForm.dd + "lager.dat");
-                    TransferDBOk();
+                    // A failed copy is returned as a message; the result of TransferDBOk is
+                    // logged at most, not returned.
+                    if (CopyFileToTerminal("lager.sdf", MainForm.dd + "lager.dat"))
+                    {
+                        TransferDBOk();
+                    }
+                    else
+                    {
+                        MainForm.Logg("Copy of lager.sdf to terminal failed");
+                        retVal = "Kopiering av lager.sdf til terminalen feilet.";
+                    }
                 }
                 else
                 {
