@@ -55,7 +55,7 @@ namespace MABRDP.Server
                 {
                     MABRDP_Server_FC.AddLogEntry("\r\n" + "Failed to send " + path + ": " + ex.Message);
                 }
-                MABRDP_Server_FC.lblStatusField.Text = MABRDP_Server_FC.statusListening;
+                MABRDP_Server_FC.SetStatus(MABRDP_Server_FC.statusListening);
             }
         }
 
@@ -65,7 +65,7 @@ namespace MABRDP.Server
             if (body == null) return;
             string name = Path.GetFileName(path);
             byte[] nameBytes = Encoding.Default.GetBytes(name);
-            MABRDP_Server_FC.lblStatusField.Text = MABRDP_Server_FC.statusSending + ": " + name;
+            MABRDP_Server_FC.SetStatus(MABRDP_Server_FC.statusSending + ": " + name);
             MABRDP_Server_FC.AddLogEntry("\r\n" + "Sending: " + path);
 
             using (var stream = new MemoryStream())

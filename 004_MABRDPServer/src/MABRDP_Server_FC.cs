@@ -115,7 +115,7 @@ namespace MABRDP.Server
                 lblStatus.Text = statusError + ": failed to create directories";
             }
 
-            AddLogEntry("\r\n" + "-------------------" + "\r\n\r\n");
+            if (logWriter != null) AddLogEntry("\r\n" + "-------------------" + "\r\n\r\n");
 
             if (!WtsApi32.WTSRegisterSessionNotification(this.Handle, NOTIFY_FOR_THIS_SESSION)) lblStatus.Text = statusError + ": Failed to register for session notifications!" + Marshal.GetLastWin32Error();
         }
@@ -124,6 +124,14 @@ namespace MABRDP.Server
         {
             logWriter.Write(logText);
             logWriter.Flush();
+        }
+
+        public static void SetStatus(string statusText)
+        {
+            if (lblStatusField.IsHandleCreated)
+                lblStatusField.BeginInvoke((MethodInvoker)delegate { lblStatusField.Text = statusText; });
+            else
+                lblStatusField.Text = statusText;
         }
 
         #region Error handling
@@ -483,9 +491,9 @@ namespace MABRDP.Server
                                     {
                                         // 9 status is delete file
                                         case 9:
-                                            lblStatusField.Text = statusDeleting + ": " + name;
+                                            SetStatus(statusDeleting + ": " + name);
                                             DeleteFile(path);
-                                            lblStatusField.Text = statusListening;
+                                            SetStatus(statusListening);
                                             break;
                                         default:
                                             break;
@@ -501,7 +509,7 @@ namespace MABRDP.Server
                                     var nos = new ObjectState();
                                     nos.RDPStream = os.RDPStream;
 
-                                    lblStatusField.Text = statusListening;
+                                    SetStatus(statusListening);
 
 
                                     AddLogEntry("\r\n" + "Listener reset.");
@@ -518,7 +526,7 @@ namespace MABRDP.Server
                                 AddLogEntry("\r\n" + "File: " + os.sendName);
                                 var extension = Path.GetExtension(os.newName);
                                 var filename = Path.GetFileNameWithoutExtension(os.newName);
-                                os.File = File.OpenWrite(os.newName);
+                                os.File = new FileStream(os.newName, FileMode.Create, FileAccess.Write);
                                 os.State = FileDownloadStatus.Body;
                                 AddLogEntry("\r\n" + "Starting download..");
 
@@ -574,7 +582,7 @@ namespace MABRDP.Server
                                         var nos2 = new ObjectState();
                                         nos2.RDPStream = os.RDPStream;
 
-                                        lblStatusField.Text = statusListening;
+                                        SetStatus(statusListening);
 
                                         AddLogEntry("\r\n" + "Listener reset.");
                                         os.RDPStream.BeginRead(nos2.Buffer, 0, 8, CallBack, nos2);
@@ -714,7 +722,7 @@ namespace MABRDP.Server
                                         var nos = new ObjectState();
                                         nos.RDPStream = os.RDPStream;
 
-                                        lblStatusField.Text = statusListening;
+                                        SetStatus(statusListening);
 
                                         AddLogEntry("\r\n" + "Listener reset.");
                                         os.RDPStream.BeginRead(nos.Buffer, 0, 8, CallBack, nos);
@@ -723,7 +731,7 @@ namespace MABRDP.Server
                                 }
                                 if (!os.RDPStream.SafeFileHandle.IsInvalid)
                                 {
-                                    lblStatusField.Text = MABRDP_Server_FC.statusReceiving + " data: " + (os.Length / 1024) + "kb left";
+                                    SetStatus(MABRDP_Server_FC.statusReceiving + " data: " + (os.Length / 1024) + "kb left");
                                     os.RDPStream.BeginRead(os.Buffer, 0, Math.Min(os.Buffer.Length, (int)os.Length), CallBack, os);
                                 }
                                 else

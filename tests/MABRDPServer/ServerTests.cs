@@ -133,6 +133,11 @@ namespace Tests.MABRDPServer
             Assert.Equal(Confirmed("big.bin"), Receive());
             WaitFor(() => File.Exists(Tmp("ToMAB/big.bin")) && File.ReadAllBytes(Tmp("ToMAB/big.bin")).SequenceEqual(body));
 
+            // A smaller file under the same name replaces it whole.
+            SendFile("big.bin", "small");
+            Assert.Equal(Confirmed("big.bin"), Receive());
+            WaitForFile("ToMAB/big.bin", "small");
+
             SendFile("empty.txt", "");
             Assert.Equal(Confirmed("empty.txt"), Receive());
             WaitForFile("ToMAB/empty.txt", "");
