@@ -411,7 +411,7 @@ namespace FenlaLia
                                 {
                                     //Need to send a close command to the card reader first or the next card swipe will not be detected!
                                     Log.AddLogEntry("SmartCard\tClosing connection...");
-                                    provisioning.SmartCard.ConnectAsync().Close();
+                                    connection.Dispose();
                                     Log.AddLogEntry("SmartCard\tConnection closed.");
                                 }
                                 catch (Exception e)
@@ -453,11 +453,10 @@ namespace FenlaLia
                 }
             }
 
-            if (_devices != null)
+            if (_readers != null)
             {
-                foreach (DeviceInformation device in _devices)
+                foreach (SmartCardReader reader in _readers)
                 {
-                    var reader = await SmartCardReader.FromIdAsync(device.Id);
                     Log.AddLogEntry("SmartCard\tRemoving listener from device: " + reader.Name + " (" + reader.DeviceId + ")");
                     reader.CardAdded -= Reader_CardAdded;
                 }
