@@ -371,17 +371,24 @@ namespace OutlookCALRIVAN
                     // The log line reads targetFolder.FolderPath before the move, so a null target
                     // throws here and is reported through the catch as a failure.
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMailItem. Moving: " + ((Outlook.MailItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
-                    mItem.Move(targetFolder);
+                    Outlook.MailItem movedItem = (Outlook.MailItem)mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
 
-                    // UnRead is set on the original reference after Move. Outlook's Move returns
-                    // the moved copy, which is discarded, so whether this change lands on the item
-                    // in the target folder depends on Outlook keeping this reference valid. Only
-                    // mail items honour markAsRead; other item types ignore it.
+                    // UnRead is set on the moved item that Outlook's Move returns, so the change
+                    // lands on the item in the target folder. A failure here is logged without
+                    // turning the completed move into a failure. Only mail items honour
+                    // markAsRead; other item types ignore it.
                     if (markAsRead)
                     {
-                        mItem.UnRead = false;
-                        mItem.Save();
+                        try
+                        {
+                            movedItem.UnRead = false;
+                            movedItem.Save();
+                        }
+                        catch (Exception ex)
+                        {
+                            Log.AddLogEntry("Functions.Outlook.MoveItem\t" + ex.ToString());
+                        }
                     }
                 }
                 else if (item is Outlook.AppointmentItem)
