@@ -231,13 +231,13 @@ namespace OutlookCALRIVAN
                     {
                         OutlookCALRIVAN.Common.MSMQ mqService = OutlookCALRIVAN.Common.MSMQ.GetInstance();
                         string response = "";
-                        mqService.Send(messages, "CALRIVAN.Clipboard.From.Outlook", ref response);
+                        bool mqSuccess = mqService.Send(messages, "CALRIVAN.Clipboard.From.Outlook", ref response);
                         Log.AddLogEntry(response);
+                        return mqSuccess;
                     }
                 }
             }
-            // This is also reached after a successful send from an opened message, so callers get
-            // false in that case too.
+            // This is reached when no message from an opened window could be saved or sent.
             return false;
         }
 
