@@ -45,9 +45,9 @@ namespace OutlookMAB {
             if (amitFolder != null)
                 txtAutoMoveIncomingMailTarget.Text = amitFolder.FolderPath;
 
-            // Only the Minutes part is used, so a delay of 1 h 5 min shows as 5. A value outside
-            // the track bar's range throws.
-            trkAutoMoveIncomingMailDelay.Value = Settings.AutoMoveIncomingMailDelay.Minutes;
+            // The whole delay is shown in minutes, limited to the track bar's range.
+            trkAutoMoveIncomingMailDelay.Value = (int)Math.Max(trkAutoMoveIncomingMailDelay.Minimum,
+                Math.Min(trkAutoMoveIncomingMailDelay.Maximum, Settings.AutoMoveIncomingMailDelay.TotalMinutes));
         }
 
         /// <summary>
