@@ -106,6 +106,8 @@ namespace OutlookMAB
                     // Only one email is saved: 0 is written back, which the log below names
                     // DontSaveAnything, so later sends are not saved.
                     Settings.AutoSaveOutgoingMailOptions = 0;
+
+                    ((Ribbon) ribbon).InvalidateRibbon();
                     logString += " Setting AutoSaveOutgoingEmails to DontSaveAnything";
                     break;
 
