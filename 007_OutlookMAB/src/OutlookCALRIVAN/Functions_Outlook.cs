@@ -370,7 +370,7 @@ namespace OutlookCALRIVAN
 
                     // The log line reads targetFolder.FolderPath before the move, so a null target
                     // throws here and is reported through the catch as a failure.
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMailItem. Moving: " + ((Outlook.MailItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMailItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     Outlook.MailItem movedItem = (Outlook.MailItem)mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
 
@@ -394,119 +394,119 @@ namespace OutlookCALRIVAN
                 else if (item is Outlook.AppointmentItem)
                 {
                     Outlook.AppointmentItem mItem = (Outlook.AppointmentItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tAppointmentItem. Moving: " + ((Outlook.AppointmentItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tAppointmentItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.ContactItem)
                 {
                     Outlook.ContactItem mItem = (Outlook.ContactItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tContactItem. Moving: " + ((Outlook.ContactItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tContactItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.DistListItem)
                 {
                     Outlook.DistListItem mItem = (Outlook.DistListItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tDistListItem. Moving: " + ((Outlook.DistListItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tDistListItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.DocumentItem)
                 {
                     Outlook.DocumentItem mItem = (Outlook.DocumentItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tDocumentItem. Moving: " + ((Outlook.DocumentItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tDocumentItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.JournalItem)
                 {
                     Outlook.JournalItem mItem = (Outlook.JournalItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tJournalItem. Moving: " + ((Outlook.JournalItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tJournalItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.MeetingItem)
                 {
                     Outlook.MeetingItem mItem = (Outlook.MeetingItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMeetingItem. Moving: " + ((Outlook.MeetingItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMeetingItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.MobileItem)
                 {
                     Outlook.MobileItem mItem = (Outlook.MobileItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMobileItem. Moving: " + ((Outlook.MobileItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMobileItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.NoteItem)
                 {
                     Outlook.NoteItem mItem = (Outlook.NoteItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tNoteItem. Moving: " + ((Outlook.NoteItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tNoteItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.PostItem)
                 {
                     Outlook.PostItem mItem = (Outlook.PostItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tPostItem. Moving: " + ((Outlook.PostItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tPostItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.RemoteItem)
                 {
                     Outlook.RemoteItem mItem = (Outlook.RemoteItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tRemoteItem. Moving: " + ((Outlook.RemoteItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tRemoteItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.ReportItem)
                 {
                     Outlook.ReportItem mItem = (Outlook.ReportItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tReportItem. Moving: " + ((Outlook.ReportItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tReportItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.SharingItem)
                 {
                     Outlook.SharingItem mItem = (Outlook.SharingItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tSharingItem. Moving: " + ((Outlook.SharingItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tSharingItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.TaskItem)
                 {
                     Outlook.TaskItem mItem = (Outlook.TaskItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tTaskItem. Moving: " + ((Outlook.TaskItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tTaskItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.TaskRequestAcceptItem)
                 {
                     Outlook.TaskRequestAcceptItem mItem = (Outlook.TaskRequestAcceptItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tTaskRequestAcceptItem. Moving: " + ((Outlook.TaskRequestAcceptItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tTaskRequestAcceptItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.TaskRequestDeclineItem)
                 {
                     Outlook.TaskRequestDeclineItem mItem = (Outlook.TaskRequestDeclineItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tTaskRequestDeclineItem. Moving: " + ((Outlook.TaskRequestDeclineItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tTaskRequestDeclineItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.TaskRequestItem)
                 {
                     Outlook.TaskRequestItem mItem = (Outlook.TaskRequestItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tTaskRequestItem. Moving: " + ((Outlook.TaskRequestItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tTaskRequestItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
                 else if (item is Outlook.TaskRequestUpdateItem)
                 {
                     Outlook.TaskRequestUpdateItem mItem = (Outlook.TaskRequestUpdateItem)item;
-                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tTaskRequestUpdateItem. Moving: " + ((Outlook.TaskRequestUpdateItem)mItem).Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
+                    Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tTaskRequestUpdateItem. Moving: " + mItem.Subject + " to folder: " + targetFolder.FolderPath + " (EntryID: " + mItem.EntryID + ")");
                     mItem.Move(targetFolder);
                     Common.Log.AddLogEntry("Functions.Outlook.MoveItem\tMoved successfully");
                 }
