@@ -105,23 +105,23 @@ namespace OutlookCALRIVAN
             switch (control.Id)
             {
                 case "chkMenuSaveOptions9":
-                    Settings.AutoSaveOutgoingMailOptions = 9;
+                    Settings.AutoSaveOutgoingMailOptions = (int)Mail.AutoSaveOutgoingEmails.AlwaysSave;
                     break;
                 case "chkMenuSaveOptions7":
-                    Settings.AutoSaveOutgoingMailOptions = 7;
+                    Settings.AutoSaveOutgoingMailOptions = (int)Mail.AutoSaveOutgoingEmails.AlwaysQuestion;
                     break;
                 case "chkMenuSaveOptions5":
-                    Settings.AutoSaveOutgoingMailOptions = 5;
+                    Settings.AutoSaveOutgoingMailOptions = (int)Mail.AutoSaveOutgoingEmails.OnlySaveThisEmail;
                     break;
                 case "chkMenuSaveOptions3":
                     // Only the switch to level 3 records the level it replaces, so the earlier
                     // level can be brought back later. Switching to any other level leaves the
                     // previous value as it was.
                     Settings.AutoSaveOutgoingMailOptionsPrevious = Settings.AutoSaveOutgoingMailOptions;
-                    Settings.AutoSaveOutgoingMailOptions = 3;
+                    Settings.AutoSaveOutgoingMailOptions = (int)Mail.AutoSaveOutgoingEmails.DontSaveThisEmail;
                     break;
                 case "chkMenuSaveOptions0":
-                    Settings.AutoSaveOutgoingMailOptions = 0;
+                    Settings.AutoSaveOutgoingMailOptions = (int)Mail.AutoSaveOutgoingEmails.DontSaveAnything;
                     break;
             }
 
@@ -136,7 +136,7 @@ namespace OutlookCALRIVAN
             {
                 // The toggle button shows as pressed only for levels above 3, so levels 0 and 3
                 // both display it as off.
-                return Settings.AutoSaveOutgoingMailOptions > 3;
+                return Settings.AutoSaveOutgoingMailOptions > (int)Mail.AutoSaveOutgoingEmails.DontSaveThisEmail;
             }
 
             // Every other option id ends in a run of digits, and the first run is parsed and

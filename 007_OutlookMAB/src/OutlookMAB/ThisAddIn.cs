@@ -105,7 +105,7 @@ namespace OutlookMAB
                     logString = "Outgoing email: OnlySaveThisEmail.";
                     // Only one email is saved: 0 is written back, which the log below names
                     // DontSaveAnything, so later sends are not saved.
-                    Settings.AutoSaveOutgoingMailOptions = 0;
+                    Settings.AutoSaveOutgoingMailOptions = (int)Mail.AutoSaveOutgoingEmails.DontSaveAnything;
 
                     ((Ribbon) ribbon).InvalidateRibbon();
                     logString += " Setting AutoSaveOutgoingEmails to DontSaveAnything";
