@@ -153,7 +153,7 @@ namespace DraviTo.BBTerm
 
             // The third argument is the application version string; error 108 says it must be 6
             // characters.
-            Int32 pptRes = _PayPoint.open(address, baudRate, "CALRIVAN001", (short)(((commPortOrIp == "IP") ? PAYPOINTAPILib.tagCOMM_TYPE.COMM_IP : PAYPOINTAPILib.tagCOMM_TYPE.COMM_SERIAL)), (short)logLevel);
+            Int32 pptRes = _PayPoint.open(address, baudRate, "CALRIVAN001", (short)(((commPortOrIp == "IP") ? PAYPOINTAPILib.tagCOMM_TYPE.COMM_IP : PAYPOINTAPILib.tagCOMM_TYPE.COMM_SERIAL)), logLevel);
             _command = "OpenConnection";
 
             // A non-zero return is a PayPoint error code, turned into text by GetError.

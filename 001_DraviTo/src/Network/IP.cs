@@ -108,18 +108,16 @@ namespace DraviTo.Network
 			p.StartInfo.RedirectStandardError = true;
 			p.StartInfo.StandardErrorEncoding = System.Text.Encoding.ASCII;
 			p.Start();
-			string output = p.StandardOutput.ReadToEnd();
-
-			return(output);
+			return(p.StandardOutput.ReadToEnd());
 		}
 
 		public static string GetRoute()
 		{
 			// Eventuelle feilmeldinger vil returneres som feiltekst
-			IPHelper.IPForwardTable err = IPHelper.GetIpForwardTable();
+			IPHelper.IPForwardTable routeTable = IPHelper.GetIpForwardTable();
 			// Equality with a default table means the native read failed; see
 			// IPHelper.GetIpForwardTable.
-			if(err.Equals(new IPHelper.IPForwardTable()))
+			if(routeTable.Equals(new IPHelper.IPForwardTable()))
 			{
 				return("ERROR: IP.GetRoute: IPHelper.GetIpForwardTable: returned null." + System.Environment.NewLine + IPHelper.GetLastError().ToString());
 			}
@@ -150,27 +148,27 @@ namespace DraviTo.Network
 			XmlNode XmlCALRIVAN = XmlDoc.CreateElement("CALRIVAN");
 			XmlDoc.AppendChild(XmlCALRIVAN);
 
-			for(int i = 0; i < err.Table.Length; i++)
+			for(int i = 0; i < routeTable.Table.Length; i++)
 			{
 				XmlNode route = XmlDoc.CreateElement("Route");
 
 				XmlAttribute Destination = XmlDoc.CreateAttribute("Destination");
-				Destination.Value = new IPAddress(err.Table[i].dwForwardDest).ToString();
+				Destination.Value = new IPAddress(routeTable.Table[i].dwForwardDest).ToString();
 
 				route.Attributes.Append(Destination);
 
 				XmlAttribute SubnetMask = XmlDoc.CreateAttribute("SubnetMask");
-				SubnetMask.Value = new IPAddress(err.Table[i].dwForwardMask).ToString();
+				SubnetMask.Value = new IPAddress(routeTable.Table[i].dwForwardMask).ToString();
 
 				route.Attributes.Append(SubnetMask);
 
 				XmlAttribute Gateway = XmlDoc.CreateAttribute("Gateway");
-				Gateway.Value = new IPAddress(err.Table[i].dwForwardNextHop).ToString();
+				Gateway.Value = new IPAddress(routeTable.Table[i].dwForwardNextHop).ToString();
 
 				route.Attributes.Append(Gateway);
 
 				XmlAttribute InterfaceIndex = XmlDoc.CreateAttribute("InterfaceIndex");
-				int tmpIndex = err.Table[i].dwForwardIfIndex;
+				int tmpIndex = routeTable.Table[i].dwForwardIfIndex;
 				InterfaceIndex.Value = tmpIndex.ToString();
 
 				route.Attributes.Append(InterfaceIndex);
@@ -192,7 +190,7 @@ namespace DraviTo.Network
 				}
 
 				XmlAttribute Metric = XmlDoc.CreateAttribute("Metric");
-				Metric.Value = err.Table[i].dwForwardMetric1.ToString();
+				Metric.Value = routeTable.Table[i].dwForwardMetric1.ToString();
 
 				route.Attributes.Append(Metric);
 
@@ -332,13 +330,13 @@ namespace DraviTo.Network
 						TTL.Value = (reply.Options != null) ? reply.Options.Ttl.ToString() : "";
 						pingResult.Attributes.Append(TTL);
 
-						XmlAttribute prtt = XmlDoc.CreateAttribute("buffer");
-						prtt.Value = reply.Buffer.Length.ToString();
-						pingResult.Attributes.Append(prtt);
+						XmlAttribute pbuffer = XmlDoc.CreateAttribute("buffer");
+						pbuffer.Value = reply.Buffer.Length.ToString();
+						pingResult.Attributes.Append(pbuffer);
 
-						XmlAttribute pbtl = XmlDoc.CreateAttribute("RTT");
-						pbtl.Value = reply.RoundtripTime.ToString();
-						pingResult.Attributes.Append(pbtl);
+						XmlAttribute prtt = XmlDoc.CreateAttribute("RTT");
+						prtt.Value = reply.RoundtripTime.ToString();
+						pingResult.Attributes.Append(prtt);
 					} // if(reply.Status == IPStatus.Success)
 					else
 					{
@@ -392,8 +390,8 @@ namespace DraviTo.Network
 				getIPList.Add(sPingIp);
 
 			// Hole interne Vpn-Routen-Tabelle, die interne Vpn-Verbindung wird in der Tabelle gefunden.
-			IPHelper.IPForwardTable err = IPHelper.GetIpForwardTable();
-			if (err.Equals(new IPHelper.IPForwardTable()))
+			IPHelper.IPForwardTable routeTable = IPHelper.GetIpForwardTable();
+			if (routeTable.Equals(new IPHelper.IPForwardTable()))
 			{
 				return("ERROR: IP.FixRemoteMABVPNRoutes: IPHelper.GetIpForwardTable: returned null." + System.Environment.NewLine + IPHelper.GetLastError().ToString());
 			}
@@ -429,15 +427,15 @@ namespace DraviTo.Network
 			controller.addLogEntry(Environment.NewLine, false);
 
 			// Löschen von VPN-Routen, die an VPN-Schnittstelle die bestimmten Destination haben
-			for (int i = 0; i < err.Table.Length; i++)
+			for (int i = 0; i < routeTable.Table.Length; i++)
 			{
 				// Auf die übereinstimmende VPN-Schnittstelle ...
-				if (err.Table[i].dwForwardIfIndex == iVPN.index)
+				if (routeTable.Table[i].dwForwardIfIndex == iVPN.index)
 				{
 					// IP Adressen als System.Net.IPAddress
-					System.Net.IPAddress IPDestAdress = new System.Net.IPAddress(err.Table[i].dwForwardDest);
-					System.Net.IPAddress IPSubnetAdress = new System.Net.IPAddress(err.Table[i].dwForwardMask);
-					System.Net.IPAddress IPGatewayAdress = new System.Net.IPAddress(err.Table[i].dwForwardNextHop);
+					System.Net.IPAddress IPDestAdress = new System.Net.IPAddress(routeTable.Table[i].dwForwardDest);
+					System.Net.IPAddress IPSubnetAdress = new System.Net.IPAddress(routeTable.Table[i].dwForwardMask);
+					System.Net.IPAddress IPGatewayAdress = new System.Net.IPAddress(routeTable.Table[i].dwForwardNextHop);
 
 					// Log-Eintrag
 					controller.addLogEntry("Attempting to delete route", false);
@@ -460,7 +458,7 @@ namespace DraviTo.Network
 						// Log-Eintrag
 						controller.addLogEntry("Route deleted", false);
 					}
-				} // if(err.Table[i].dwForwardIfIndex == iVPN.index)
+				} // if(routeTable.Table[i].dwForwardIfIndex == iVPN.index)
 			}
 
 			// Wenn IP-Liste von Destination, ServerIP und PingIP nicht leer ist,
@@ -567,8 +565,8 @@ namespace DraviTo.Network
 			string sReturn = "";
 
 			// Hole interne Vpn-Routen-Tabelle, die interne Vpn-Verbindung wird in der Tabelle gefunden.
-			IPHelper.IPForwardTable err = IPHelper.GetIpForwardTable();
-			if (err.Equals(new IPHelper.IPForwardTable()))
+			IPHelper.IPForwardTable routeTable = IPHelper.GetIpForwardTable();
+			if (routeTable.Equals(new IPHelper.IPForwardTable()))
 			{
 				return("ERROR: IP.FixRemoteMABVPNRoutes: IPHelper.GetIpForwardTable: returned null." + System.Environment.NewLine + IPHelper.GetLastError().ToString());
 			}
@@ -601,15 +599,15 @@ namespace DraviTo.Network
 			}
 
 			// Löschen von VPN-Routen, die an VPN-Schnittstelle die bestimmten Destination haben
-			for(int i = 0; i < err.Table.Length; i++)
+			for(int i = 0; i < routeTable.Table.Length; i++)
 			{
 				// Auf die übereinstimmende VPN-Schnittstelle ...
-				if (err.Table[i].dwForwardIfIndex == iVPN.index)
+				if (routeTable.Table[i].dwForwardIfIndex == iVPN.index)
 				{
 					// IP Adressen als System.Net.IPAddress
-					System.Net.IPAddress IPDestAdress = new System.Net.IPAddress(err.Table[i].dwForwardDest);
-					System.Net.IPAddress IPSubnetAdress = new System.Net.IPAddress(err.Table[i].dwForwardMask);
-					System.Net.IPAddress IPGatewayAdress = new System.Net.IPAddress(err.Table[i].dwForwardNextHop);
+					System.Net.IPAddress IPDestAdress = new System.Net.IPAddress(routeTable.Table[i].dwForwardDest);
+					System.Net.IPAddress IPSubnetAdress = new System.Net.IPAddress(routeTable.Table[i].dwForwardMask);
+					System.Net.IPAddress IPGatewayAdress = new System.Net.IPAddress(routeTable.Table[i].dwForwardNextHop);
 
 					// Log-Eintrag
 					vpn.log("IP", "Attempting to delete route");
@@ -632,7 +630,7 @@ namespace DraviTo.Network
 						// Log-Eintrag
 						vpn.log("IP", "Route deleted");
 					}
-				} // if (err.Table[i].dwForwardIfIndex == iVPN.index)
+				} // if (routeTable.Table[i].dwForwardIfIndex == iVPN.index)
 			}
 
 			//Hier sind die hinzufügenden Name von VPN-Routen,

@@ -103,7 +103,7 @@ namespace DraviTo.Network
 			bufferPtr = Marshal.AllocHGlobal(buffSize);
 			//get the table
 
-			if (GetIpForwardTable(bufferPtr, ref buffSize, true) != 0)
+			if (GetIpForwardTable(bufferPtr, ref buffSize, true) != ERROR_SUCCESS)
 			{
 				Marshal.FreeHGlobal(bufferPtr);
 				return table;
@@ -121,9 +121,7 @@ namespace DraviTo.Network
 
 		public static NetworkInterface[] GetInterfaces()
 		{
-			NetworkInterface[] interfaces = NetworkInterface.GetAllNetworkInterfaces();
-
-			return interfaces;
+			return NetworkInterface.GetAllNetworkInterfaces();
 		}
 
 		public static int GetAdapterIndex(string name)
@@ -175,7 +173,7 @@ namespace DraviTo.Network
 			Marshal.DestroyStructure(routePtr, typeof(IPHelper.IPFORWARDROW));
 			Marshal.FreeHGlobal(routePtr);
 
-			if(ret != 0)
+			if(ret != ERROR_SUCCESS)
 			{
 				return("ERROR: IPHelper.CreateIpForwardEntry: " + GetError(ret));
 			}
@@ -208,7 +206,7 @@ namespace DraviTo.Network
 
 			switch(ret)
 			{
-				case 0:
+				case ERROR_SUCCESS:
 				// A route that no longer exists counts as deleted, so deleting the same route
 				// twice still returns "OK".
 				case ERROR_NOT_FOUND:

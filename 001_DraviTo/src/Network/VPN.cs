@@ -339,8 +339,8 @@ namespace DraviTo.Network {
 
 			// This value is cast directly to RasVpnStrategy and RasEncryptionType. The numbers
 			// have to match those enums' underlying values.
-			int vpnStrategy = 3; //3 = L2tpOnly
-			int encryptionType = 3;
+			int vpnStrategy = (int)RasVpnStrategy.L2tpOnly;
+			int encryptionType = (int)RasEncryptionType.Optional;
 			Boolean reconnect = true;
 			bool UsePreSharedKey = true;
 			bool RemoteDefaultGateway = false;
@@ -361,7 +361,7 @@ namespace DraviTo.Network {
 
 			if (defaultSettings) {
 				phoneNumber = _Address;
-				vpnStrategy = 3;
+				vpnStrategy = (int)RasVpnStrategy.L2tpOnly;
 			} else {
 				connectionName = nvc.Get("name");
 				phoneNumber = nvc.Get("PhoneNumber");
@@ -465,10 +465,10 @@ namespace DraviTo.Network {
 					}
 					log("CreateOrUpdate","IPv6 \t" + phonebookEntry.NetworkProtocols.IPv6.ToString());
 					if (defaultSettings) {
-						phonebookEntry.CustomAuthKey = (int) CustomAuthKey;
+						phonebookEntry.CustomAuthKey = CustomAuthKey;
 					} else if (nvc.Get("CustomAuthKey") != null) {
 						Int32.TryParse(nvc.Get("CustomAuthKey"), out CustomAuthKey);
-						phonebookEntry.CustomAuthKey = (int) CustomAuthKey;
+						phonebookEntry.CustomAuthKey = CustomAuthKey;
 					}
 					log("CreateOrUpdate","CustomAuthKey \t" + phonebookEntry.CustomAuthKey.ToString());
 					if (defaultSettings) {

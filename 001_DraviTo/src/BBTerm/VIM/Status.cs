@@ -51,10 +51,10 @@ namespace DraviTo.BBTerm.VIM
       connAddress.Value = BBTerm.Address;
       termnode.Attributes.Append(connAddress);
 
-      XmlAttribute termbanksed = refdoc.CreateAttribute("BankMode");
+      XmlAttribute termbankmode = refdoc.CreateAttribute("BankMode");
       // BankMode is "True" only while the terminal reports itself busy.
-      termbanksed.Value = (VimHelper.TerminalGlobalStatus == TerminalGlobalStatusType.Busy).ToString();
-      termnode.Attributes.Append(termbanksed);
+      termbankmode.Value = (VimHelper.TerminalGlobalStatus == TerminalGlobalStatusType.Busy).ToString();
+      termnode.Attributes.Append(termbankmode);
 
       XmlAttribute command = refdoc.CreateAttribute("Command");
       command.Value = VimHelper.LastCommand;
