@@ -380,8 +380,8 @@ namespace OutlookCALRIVAN
 
             try
             {
-                MailItem parentMail = (MailItem)item;
-                if (parentMail == null)
+                MailItem mail = (MailItem)item;
+                if (mail == null)
                 {
                     MessageBox.Show("Valgt element er ikke gyldig. Mail == null.", "OutlookCALRIVAN");
                     Log.AddLogEntry("Mail.SaveMail\tmail is null.");
@@ -392,7 +392,7 @@ namespace OutlookCALRIVAN
 
                 // A blank subject falls back to "Epost" so the file name is never just the
                 // extension.
-                string mailSubject = String.IsNullOrWhiteSpace(parentMail.Subject) ? "Epost" : parentMail.Subject;
+                string mailSubject = String.IsNullOrWhiteSpace(mail.Subject) ? "Epost" : mail.Subject;
                 string ext = ".msg";
                 // The extension is added before the name is cleaned, so the cleaning step sees the
                 // full file name including ".msg".
@@ -400,27 +400,27 @@ namespace OutlookCALRIVAN
                 string filePath = Functions.GetUniqueFilePath(Path.Combine(path, mailSubject), false);
                 Log.AddLogEntry("Mail.SaveMail\tSaving email:\t" + filePath);
 
-                parentMail.SaveAs(filePath, OlSaveAsType.olMSG);
+                mail.SaveAs(filePath, OlSaveAsType.olMSG);
 
                 Common.MSMQ.Mail msg = new Common.MSMQ.Mail();
-                msg.htmlBody = parentMail.HTMLBody;
+                msg.htmlBody = mail.HTMLBody;
                 msg.fileName = Path.GetFileName(filePath);
                 msg.filePath = filePath;
                 msg.fileType = Path.GetExtension(filePath);
                 // The size is taken from the written file, so it is only read after SaveAs has
                 // finished.
                 msg.fileSize = new FileInfo(filePath).Length.ToString();
-                msg.subject = parentMail.Subject;
-                msg.mailFrom = Functions_Outlook.GetSenderSMTPAddress(parentMail);
-                msg.mailTo = Functions_Outlook.GetSMTPAddressForRecipients(parentMail.Recipients);
+                msg.subject = mail.Subject;
+                msg.mailFrom = Functions_Outlook.GetSenderSMTPAddress(mail);
+                msg.mailTo = Functions_Outlook.GetSMTPAddressForRecipients(mail.Recipients);
                 msg.timeStamp = Functions.GetTimeStamp();
-                msg.entryID = parentMail.EntryID;
+                msg.entryID = mail.EntryID;
                 msg.outgoing = outgoing;
                 // The folder is only filled in when the parent is a folder; otherwise it stays
                 // unset.
-                if (parentMail.Parent is Microsoft.Office.Interop.Outlook.Folder)
+                if (mail.Parent is Microsoft.Office.Interop.Outlook.Folder)
                 {
-                    Folder folder = (Folder)parentMail.Parent;
+                    Folder folder = (Folder)mail.Parent;
                     if (folder != null)
                     {
                         msg.folder = folder.FolderPath;

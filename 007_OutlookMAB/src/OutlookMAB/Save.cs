@@ -90,10 +90,10 @@ namespace OutlookMAB
                 if (selectedItem is Microsoft.Office.Interop.Outlook.MailItem)
                 {
                     Microsoft.Office.Interop.Outlook.MailItem mi = (Microsoft.Office.Interop.Outlook.MailItem)(selectedItem);
-                    var x = mi.HTMLBody;
+                    var htmlBody = mi.HTMLBody;
                     // A body that is null or shorter than 10 characters is treated as having no
                     // usable HTML.
-                    if (x == null || x.Length < 10)
+                    if (htmlBody == null || htmlBody.Length < 10)
                     {
                         Common.Log.AddLogEntry("Save.GetMailAsHTML	Failed to extract HtmlBody. HtmlBody is null or less than 10 characters.");
                         MessageBox.Show("Klarte ikke hente ut HTML-body fra epost.");
@@ -104,11 +104,11 @@ namespace OutlookMAB
                     if (!encodeEmbeddedImages)
                     {
                         Common.Log.AddLogEntry("Save.GetMailAsHTML	Html (without embedded images) returned.");
-                        return x;
+                        return htmlBody;
                     }
 
                     HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
-                    doc.LoadHtml(x);
+                    doc.LoadHtml(htmlBody);
                     // SelectNodes returns null, not an empty list, when nothing matches, which is
                     // why null is checked.
                     var imgSrcList = doc.DocumentNode.SelectNodes("//img[@src]");
@@ -122,21 +122,21 @@ namespace OutlookMAB
                             // only the external download can then apply.
                             if (mi.Attachments.Count > 0)
                             {
-                                string pr_attach_content_id = "http://schemas.microsoft.com/mapi/proptag/0x37140003";
+                                string pr_attach_flags = "http://schemas.microsoft.com/mapi/proptag/0x37140003";
                                 // pr_attach_data - the attachment data itself
                                 string pr_attach_data = "http://schemas.microsoft.com/mapi/proptag/0x37010102";
                                 // pr_attach_mime_tag - mime type used in the data uri
                                 string pr_attach_mime_tag = "http://schemas.microsoft.com/mapi/proptag/0x370E001E";
-                                string pr_attach_method = "http://schemas.microsoft.com/mapi/proptag/0x3712001E";
+                                string pr_attach_content_id = "http://schemas.microsoft.com/mapi/proptag/0x3712001E";
 
                                 foreach (Microsoft.Office.Interop.Outlook.Attachment att in mi.Attachments)
                                 {
-                                    dynamic tagValue = att.PropertyAccessor.GetProperty(pr_attach_method).ToString();
-                                    dynamic attach_method = MABDotNetTools.Functions.TryParseInt(att.PropertyAccessor.GetProperty(pr_attach_content_id).ToString());
+                                    dynamic tagValue = att.PropertyAccessor.GetProperty(pr_attach_content_id).ToString();
+                                    dynamic attach_flags = MABDotNetTools.Functions.TryParseInt(att.PropertyAccessor.GetProperty(pr_attach_flags).ToString());
                                     // An attachment is only considered when the first property
                                     // read gives a value or the second parses to 4. An empty value
                                     // then falls through to the filename check below.
-                                    if (tagValue != null || 4 == attach_method)
+                                    if (tagValue != null || 4 == attach_flags)
                                     {
                                         if (tagValue == null || string.IsNullOrEmpty(tagValue))
                                         {
@@ -383,9 +383,8 @@ namespace OutlookMAB
                     // path does not.
                     System.Diagnostics.Process.Start(savePath);
 
-                    string[] tmpSavedFiles = savedFiles.Cast<String>().ToArray();
                     // The result is one saved path per line, in the order the files were saved.
-                    return String.Join(Environment.NewLine, tmpSavedFiles);
+                    return String.Join(Environment.NewLine, savedFiles.Cast<String>().ToArray());
                 }
                 else
                 {
@@ -488,7 +487,7 @@ namespace OutlookMAB
                 Common.Log.AddLogEntry("Save.SaveSelectedImage	Image too big (" + imageToResize.Width + "x" + imageToResize.Height + "px) - resizing.");
                 // The image is resized to fit within 100x100. For example, a 400x200 image fits to
                 // 100x50 if the helper keeps the aspect ratio.
-                Image resizedImage = MABDotNetTools.Functions.ResizeImageMaxSize(imageToResize, 100, 100);
+                Image resizedImage = MABDotNetTools.Functions.ResizeImageMaxSize(imageToResize, maxWidth, maxHeigth);
                 Common.Log.AddLogEntry("Save.SaveSelectedImage	Image resized to: " + resizedImage.Height + "x" + resizedImage.Width + "px.");
                 Clipboard.SetImage(resizedImage);
             }

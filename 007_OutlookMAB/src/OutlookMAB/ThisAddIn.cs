@@ -117,7 +117,7 @@ namespace OutlookMAB
                     // The value from before the single-shot choice is restored, then Previous is
                     // reset to 0 so it is not applied twice.
                     Settings.AutoSaveOutgoingMailOptions = Settings.AutoSaveOutgoingMailOptionsPrevious;
-                    Settings.AutoSaveOutgoingMailOptionsPrevious = 0;
+                    Settings.AutoSaveOutgoingMailOptionsPrevious = (int)Mail.AutoSaveOutgoingEmails.DontSaveAnything;
 
                     ((Ribbon) ribbon).InvalidateRibbon();
                     logString +=
