@@ -51,7 +51,7 @@ namespace FenlaLia
                     pb.Show();
 
                     worker.DoWork += new DoWorkEventHandler(
-                    delegate(object e, DoWorkEventArgs o)
+                    delegate(object sender, DoWorkEventArgs e)
                     {
                         try
                         {
@@ -104,8 +104,8 @@ namespace FenlaLia
                         }
                     });
 
-                    worker.RunWorkerCompleted += delegate (object e,
-                        RunWorkerCompletedEventArgs o)
+                    worker.RunWorkerCompleted += delegate (object sender,
+                        RunWorkerCompletedEventArgs e)
                     {
                         form.BeginInvoke(new MethodInvoker(() =>
                         {
@@ -280,11 +280,11 @@ namespace FenlaLia
         {
             List<string> selectedFiles = new List<string>();
             IntPtr hWnd = User32.GetForegroundWindow();
-            IntPtr foreGroundGfxWindow = User32.GetShellWindow();
+            IntPtr shellWindow = User32.GetShellWindow();
             bool isDesktop = false;
             // If the foreground window is the shell window, the desktop has focus and the shell
             // windows collection does not apply.
-            if (hWnd.Equals(foreGroundGfxWindow))
+            if (hWnd.Equals(shellWindow))
             {
                 isDesktop = true;
             }
@@ -364,15 +364,15 @@ namespace FenlaLia
                 return selectedFiles;
             }
             WinAPI.GetWindowThreadProcessId(hWnd, out lpdwProcessId);
-            int hItem = WinAPI.SendMessage(hWnd, 0x1032, 0, 0);
-            Log.AddLogEntry("Explorer.GetDesktopSelectedItems\t" + hItem + " selected items.");
+            int selectedItemCount = WinAPI.SendMessage(hWnd, 0x1032, 0, 0);
+            Log.AddLogEntry("Explorer.GetDesktopSelectedItems\t" + selectedItemCount + " selected items.");
             // This returns before the process is opened or memory is allocated, so nothing needs
             // freeing yet.
-            if (hItem < 1)
+            if (selectedItemCount < 1)
             {
                 return selectedFiles;
             }
-            int hItemCount = WinAPI.SendMessage(hWnd, 0x1004, 0, 0);
+            int itemCount = WinAPI.SendMessage(hWnd, 0x1004, 0, 0);
             // The list view belongs to another process, so the LVITEM and its text buffer must sit
             // in that process's memory. Everything is written and read through this handle.
             IntPtr hProcess = WinAPI.OpenProcess(0x38, false, lpdwProcessId);
@@ -384,7 +384,7 @@ namespace FenlaLia
 
                 // Every item is visited, not just selected ones, because selection is tested per
                 // item below.
-                for (int i = 0; i < hItemCount; i++)
+                for (int i = 0; i < itemCount; i++)
                 {
                     byte[] text = new byte[256];
                     WinAPI.LVITEM[] lvItem = new WinAPI.LVITEM[1];
@@ -401,8 +401,8 @@ namespace FenlaLia
                     WinAPI.WriteProcessMemory(hProcess, hPointer, Marshal.UnsafeAddrOfPinnedArrayElement(lvItem, 0), Marshal.SizeOf(typeof(WinAPI.LVITEM)), ref lpNumberOfBytesWritten);
                     // The third argument, 3, covers the two state bits tested here: 0x2 lets the
                     // item through, and 0x1 makes it the focused item.
-                    int getSelectedItem = WinAPI.SendMessage(hWnd, 0x102C, i, 3);
-                    if ((getSelectedItem & 0x2) == 0x2)
+                    int itemState = WinAPI.SendMessage(hWnd, 0x102C, i, 3);
+                    if ((itemState & 0x2) == 0x2)
                     {
                         WinAPI.SendMessage(hWnd, 0x104B, i, hPointer.ToInt32());
                         // The text is read back from the offset given in pszText. The byte count
@@ -465,7 +465,7 @@ namespace FenlaLia
 
                         Log.AddLogEntry(Path.GetExtension(filePath));
 
-                        if ((getSelectedItem & 0x1) == 0x1)
+                        if ((itemState & 0x1) == 0x1)
                         {
                             focusedItem = filePath;
                         }
