@@ -118,13 +118,13 @@ namespace mabasync
         public string ImportData()
         {
             string retVal = "";
-            string progress = "";
-            string tempString = "";
+            string line = "";
+            string itemNumber = "";
             
 
             try
             {
-                string[] tempStr;
+                string[] fields;
 
                 // The CSV files are read in the system ANSI code page.
                 StreamReader sr1 = new StreamReader(htLagerFile, Encoding.Default);
@@ -138,56 +138,56 @@ namespace mabasync
 
                 while (!sr1.EndOfStream)
                 {
-                    progress = sr1.ReadLine();
+                    line = sr1.ReadLine();
                     // Double quotes, single quotes and NUL characters become spaces, so a field
                     // keeps its length.
-                    progress = progress.Replace('"', ' ');
-                    progress = progress.Replace("'", " ");
-                    progress = progress.Replace("\0", " ");
-                    tempStr = progress.Split('\t');
+                    line = line.Replace('"', ' ');
+                    line = line.Replace("'", " ");
+                    line = line.Replace("\0", " ");
+                    fields = line.Split('\t');
                     // Keeps the item number so that an error report can name the failing line.
-                    tempString = tempStr[0].Trim();
+                    itemNumber = fields[0].Trim();
                     string kjedevare = "";
                     string ant = "0";
                     // Column 11 equal to "1" marks a chain item with "*". Column 12 is the
                     // reserved count, defaulting to "0".
-                    if (tempStr.Length > 11)
+                    if (fields.Length > 11)
                     {
-                        if (tempStr[11].Trim() == "1")
+                        if (fields[11].Trim() == "1")
                         {
                             kjedevare = "*";
                         }
                         try
                         {
-                            ant = tempStr[12];
+                            ant = fields[12];
                         } catch { }
                     }
 
                     // Truncation matches the nvarchar widths of CreateTables. A line with fewer
                     // than 11 fields throws and ends the import.
-                    if (tempStr[0].Length > 30)
+                    if (fields[0].Length > 30)
                     {
-                        tempStr[0] = tempStr[0].Substring(0, 30);
+                        fields[0] = fields[0].Substring(0, 30);
                     }
 
-                    if (tempStr[1].Length > 60)
+                    if (fields[1].Length > 60)
                     {
-                        tempStr[1] = tempStr[1].Substring(0, 60);
+                        fields[1] = fields[1].Substring(0, 60);
                     }
 
-                    if (tempStr[2].Length > 30)
+                    if (fields[2].Length > 30)
                     {
-                        tempStr[2] = tempStr[2].Substring(0, 30);
+                        fields[2] = fields[2].Substring(0, 30);
                     }
 
-                    if (tempStr[5].Length > 15)
+                    if (fields[5].Length > 15)
                     {
-                        tempStr[5] = tempStr[5].Substring(0, 15);
+                        fields[5] = fields[5].Substring(0, 15);
                     }
 
-                    if (tempStr[10].Length > 30)
+                    if (fields[10].Length > 30)
                     {
-                        tempStr[10] = tempStr[10].Substring(0, 30);
+                        fields[10] = fields[10].Substring(0, 30);
                     }
 
                     
@@ -211,19 +211,19 @@ namespace mabasync
                     
                     cmd.CommandText = cmdText;
                     cmd.Parameters.Clear();
-                    cmd.Parameters.AddWithValue("@varenr", tempStr[0].Trim());
-                    cmd.Parameters.AddWithValue("@beskrivelse", tempStr[1].Trim());
-                    cmd.Parameters.AddWithValue("@modell", tempStr[2].Trim());
+                    cmd.Parameters.AddWithValue("@varenr", fields[0].Trim());
+                    cmd.Parameters.AddWithValue("@beskrivelse", fields[1].Trim());
+                    cmd.Parameters.AddWithValue("@modell", fields[2].Trim());
                     // Values are passed as strings, and the provider converts them to the column
                     // types. A value that fails to convert aborts the import at that line.
-                    cmd.Parameters.AddWithValue("@innpris", tempStr[3].Trim());
-                    cmd.Parameters.AddWithValue("@antall", tempStr[4].Trim());
-                    cmd.Parameters.AddWithValue("@plassering", tempStr[5].Trim());
-                    cmd.Parameters.AddWithValue("@utpris", tempStr[6].Trim());
-                    cmd.Parameters.AddWithValue("@deleId", tempStr[7].Trim());
-                    cmd.Parameters.AddWithValue("@varetype", tempStr[8].Trim());
-                    cmd.Parameters.AddWithValue("@ean", tempStr[9].Trim());
-                    cmd.Parameters.AddWithValue("@merke", tempStr[10].Trim());
+                    cmd.Parameters.AddWithValue("@innpris", fields[3].Trim());
+                    cmd.Parameters.AddWithValue("@antall", fields[4].Trim());
+                    cmd.Parameters.AddWithValue("@plassering", fields[5].Trim());
+                    cmd.Parameters.AddWithValue("@utpris", fields[6].Trim());
+                    cmd.Parameters.AddWithValue("@deleId", fields[7].Trim());
+                    cmd.Parameters.AddWithValue("@varetype", fields[8].Trim());
+                    cmd.Parameters.AddWithValue("@ean", fields[9].Trim());
+                    cmd.Parameters.AddWithValue("@merke", fields[10].Trim());
                     cmd.Parameters.AddWithValue("@kjedevare", kjedevare);
                     cmd.Parameters.AddWithValue("@reservert", ant.Trim());
                     cmd.ExecuteNonQuery();
@@ -234,10 +234,10 @@ namespace mabasync
                 j = 0;
                 while (!sr2.EndOfStream)
                 {
-                    progress = sr2.ReadLine();
-                    progress = progress.Replace('"', ' ');
-                    progress = progress.Replace("'", " ");
-                    tempStr = progress.Split('\t');
+                    line = sr2.ReadLine();
+                    line = line.Replace('"', ' ');
+                    line = line.Replace("'", " ");
+                    fields = line.Split('\t');
 
                     cmdText = "INSERT INTO Apparater ";
                     cmdText += "VALUES (@id";
@@ -246,9 +246,9 @@ namespace mabasync
 
                     cmd.CommandText = cmdText;
                     cmd.Parameters.Clear();
-                    cmd.Parameters.AddWithValue("@id", tempStr[0].Trim());
-                    cmd.Parameters.AddWithValue("@serienr", tempStr[1].Trim());
-                    cmd.Parameters.AddWithValue("@individnr", tempStr[2].Trim());
+                    cmd.Parameters.AddWithValue("@id", fields[0].Trim());
+                    cmd.Parameters.AddWithValue("@serienr", fields[1].Trim());
+                    cmd.Parameters.AddWithValue("@individnr", fields[2].Trim());
                     cmd.ExecuteNonQuery();
                     j++;
                 }
@@ -263,7 +263,7 @@ namespace mabasync
             {
                 MainForm.Logg(er.ToString());
                 // Format is item number, tab, error text, which MainForm splits apart.
-                retVal = tempString + '\t' + er.ToString();
+                retVal = itemNumber + '\t' + er.ToString();
             }
             return retVal;
         }

@@ -48,8 +48,6 @@ namespace mabasync
         public Boolean MemoryCardExist()
         {
             string df = "/Storage Card/storagecard.test";
-            Boolean OK = false;
-            
             try
             {
                 ri.CreateDeviceDirectory(df);
@@ -57,8 +55,7 @@ namespace mabasync
             catch 
             { }
 
-            OK = ri.DeviceFileExists(df);
-            return OK;
+            return ri.DeviceFileExists(df);
         }
 
         /// <summary>
