@@ -374,7 +374,7 @@ namespace TaskManager
                     throw new Win32Exception(Marshal.GetLastWin32Error());
 
                 UNICODE_STRING uStrCurrDir = new UNICODE_STRING();
-                if (!ReadProcessMemory(procHandle, (IntPtr)pp + offset,
+                if (!ReadProcessMemory(procHandle, pp + offset,
                                        ref uStrCurrDir, new IntPtr(Marshal.SizeOf(uStrCurrDir)), IntPtr.Zero))
                     throw new Win32Exception(Marshal.GetLastWin32Error());
 
