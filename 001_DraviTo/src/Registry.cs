@@ -24,6 +24,8 @@ namespace DraviTo
 		public const string REG_PORT = "Port";
 		/// <summary>The web shop's SOAP address that SmartWeb calls (default the shop's own).</summary>
 		public const string REG_SMARTWEB_URL = "SmartWebUrl";
+		/// <summary>The merchant password DraviTo answers a VIM terminal's password prompt with.</summary>
+		public const string REG_VIM_PASSWORD = "VimPassword";
 
 		/// <summary>
 		/// The stored value, or null when there is none.

@@ -22,7 +22,7 @@ namespace Tests.DraviTo {
 
 		public void Dispose() {
 			using (var key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(Registry.REG_KEY, true)) {
-				foreach (string name in new[] { Registry.REG_TERMINALTYPE, Registry.REG_ADDRESS, Registry.REG_CONNECTION_TYPE }) {
+				foreach (string name in new[] { Registry.REG_TERMINALTYPE, Registry.REG_ADDRESS, Registry.REG_CONNECTION_TYPE, "VimPassword" }) {
 					key?.DeleteValue(name, false);
 				}
 			}
@@ -79,6 +79,20 @@ namespace Tests.DraviTo {
 			status = WaitResult();
 			Assert.Equal("REJECTED", ((string)status.Attribute("Result")).ToUpperInvariant());
 			Assert.Contains("AVVIST: Over kortets grense", (string)status.Attribute("PrintText"));
+		}
+
+		[Fact]
+		public void VimRefund_AnswersTheTerminalsPasswordPromptWithTheSetting() {
+			Registry.SetRegistryValue("VimPassword", "4321");
+			Environment.SetEnvironmentVariable("VIM_PASSWORD", "4321");
+			try {
+				Assert.Equal("OK", Run("action=BBTerm_SETTERMINAL&terminaltype=3&address="));
+				WaitStatus(d => (string)d.Attribute("TerminalConnected") == "True");
+				Assert.Equal("OK", Run("action=BBTerm_RETURNOFGOODS&amount=2000"));
+				Assert.Equal("OK", (string)WaitResult().Attribute("Result"));
+			} finally {
+				Environment.SetEnvironmentVariable("VIM_PASSWORD", null);
+			}
 		}
 
 		[Fact]

@@ -33,7 +33,7 @@ namespace DraviTo.BBTerm.VIM
       {
         string displaytext = displayrequest.Text.PlainText;
       }
-      // Text prompts get a fixed string and confirmations always get Yes.
+      // Text prompts get a fixed string, password prompts the setting VimPassword and confirmations always get Yes.
       switch (inputType)
       {
         case InputRequestType.Text:
@@ -46,7 +46,7 @@ namespace DraviTo.BBTerm.VIM
           break;
         case InputRequestType.Password:
           Log.AddLogEntry("VIM.Transaction.OnInputRequest\tSending the super-secret password");
-          inputReceiver.InputText("1234");
+          inputReceiver.InputText((string)Registry.GetRegistryValue(Registry.REG_VIM_PASSWORD, "1234"));
           break;
         // Any prompt type not handled above is cancelled, so the terminal does not wait for input.
         default:
