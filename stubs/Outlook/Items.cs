@@ -120,15 +120,25 @@ namespace Microsoft.Office.Interop.Outlook
 
         public void SaveAsFile(string Path) => System.IO.File.WriteAllBytes(Path, Data());
 
-        /// <summary>Content id (0x3712), flags (0x3714: 4 for an image the HTML body refers to),
-        /// data (0x3701) and MIME type (0x370E).</summary>
-        public PropertyAccessor PropertyAccessor => new PropertyAccessor(new Dictionary<string, object>
+        /// <summary>Data (0x3701) and MIME type (0x370E); content id (0x3712) and flags (0x3714: 4)
+        /// only for an image the HTML body refers to, as an ordinary attachment lacks them.</summary>
+        public PropertyAccessor PropertyAccessor
         {
-            [Proptag + "0x3712001E"] = _part.ContentId ?? "",
-            [Proptag + "0x37140003"] = _part.ContentId == null ? 0 : 4,
-            [Proptag + "0x37010102"] = Data(),
-            [Proptag + "0x370E001E"] = _part.ContentType.MimeType,
-        });
+            get
+            {
+                var properties = new Dictionary<string, object>
+                {
+                    [Proptag + "0x37010102"] = Data(),
+                    [Proptag + "0x370E001E"] = _part.ContentType.MimeType,
+                };
+                if (_part.ContentId != null)
+                {
+                    properties[Proptag + "0x3712001E"] = _part.ContentId;
+                    properties[Proptag + "0x37140003"] = 4;
+                }
+                return new PropertyAccessor(properties);
+            }
+        }
 
         private byte[] Data()
         {

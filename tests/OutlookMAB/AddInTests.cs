@@ -167,7 +167,10 @@ namespace Tests.OutlookMAB
             // The folder keeps earlier saves, so a name may have a number added.
             Assert.Matches("Name=\"Møtereferat( \\(\\d+\\))?\\.msg\"", xml);
             Assert.Matches("Name=\"Nordmann Ola( \\(\\d+\\))?\\.vcf\" Type=\"\\.vcf\"", xml);
-            Assert.Equal(xml, File.ReadAllText(Directory.GetFiles(_saved, "FileToMAB*.xml").OrderBy(File.GetLastWriteTime).Last()));
+            string file = Directory.GetFiles(_saved, "FileToMAB*.xml").OrderBy(File.GetLastWriteTime).Last();
+            Assert.Equal(xml, File.ReadAllText(file));
+            // The file is in the encoding its declaration names, so an XML reader gets the names right.
+            Assert.Contains(System.Xml.Linq.XDocument.Load(file).Root.Elements("File"), f => ((string)f.Attribute("Name")).StartsWith("Møtereferat"));
         }
 
         [Fact]
@@ -179,6 +182,13 @@ namespace Tests.OutlookMAB
             string html = (string)Clipboard.GetData(DataFormats.Html);
             Assert.Contains("<img src=\"data:image/png;base64,", html);
             Assert.DoesNotContain("cid:", html);
+
+            // A mail whose attachment is an ordinary file (no content id or flags) keeps its external image.
+            _host.Select("Inbox/Lager.eml");
+            var boxes = new List<string>();
+            Answering(() => _host.Click("ctxCopyHTMLWithEmbedded"), boxes);
+            Assert.Empty(boxes);
+            Assert.Contains("<img src=\"http://127.0.0.1:8000/skilt.png\"", (string)Clipboard.GetData(DataFormats.Html));
         }
 
         [Fact]
@@ -317,12 +327,17 @@ namespace Tests.OutlookMAB
         [Fact]
         public void SaveAttachments_ScalesAnImageOver2000PxDown()
         {
-            _host.Select("Inbox/Lager.eml:lager.jpg");
-            _host.Click("btnAttachmentsSave");
-
-            Assert.Single(Queued());
-            using (var image = Image.FromFile(Path.Combine(_saved, "lager.jpg")))
-                Assert.Equal(new Size(2000, 1333), image.Size);
+            // A camera's upper-case ending is an image's too.
+            string inbox = Path.Combine(_fixture.Mailbox, "Inbox");
+            File.WriteAllText(Path.Combine(inbox, "Foto.eml"), File.ReadAllText(Path.Combine(inbox, "Lager.eml")).Replace("lager.jpg", "FOTO.JPG"));
+            foreach (string selected in new[] { "Inbox/Lager.eml:lager.jpg", "Inbox/Foto.eml:FOTO.JPG" })
+            {
+                _host.Select(selected);
+                _host.Click("btnAttachmentsSave");
+                using (var image = Image.FromFile(Path.Combine(_saved, selected.Split(':')[1])))
+                    Assert.Equal(new Size(2000, 1333), image.Size);
+            }
+            Assert.Equal(2, Queued().Length);
         }
     }
 }

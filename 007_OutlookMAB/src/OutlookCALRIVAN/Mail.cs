@@ -268,14 +268,13 @@ namespace OutlookCALRIVAN
                     // A unique path keeps two attachments with the same name from overwriting each
                     // other.
                     string filePath = Functions.GetUniqueFilePath(Path.Combine(path, filename), false);
-                    string extension = Path.GetExtension(filePath);
+                    string extension = Path.GetExtension(filePath).ToLowerInvariant();
 
                     Log.AddLogEntry("Mail.SaveAttachments\tSaving attachment:\t" + filePath);
 
                     attachment.SaveAsFile(filePath);
 
-                    // The extension test is case-sensitive, so a name ending in ".JPG" is not
-                    // resized.
+                    // The extension test ignores case, so a name ending in ".JPG" is resized too.
                     if (extension.EndsWith("jpg") || extension.EndsWith("jpeg") || extension.EndsWith("bmp") || extension.EndsWith("png"))
                     {
                         Log.AddLogEntry("Mail.SaveAttachments\tAttachment is possibly an image - trying to rescale if bigger than 2000x2000x");

@@ -131,11 +131,12 @@ namespace OutlookMAB
 
                                 foreach (Microsoft.Office.Interop.Outlook.Attachment att in mi.Attachments)
                                 {
-                                    dynamic tagValue = att.PropertyAccessor.GetProperty(pr_attach_content_id).ToString();
-                                    dynamic attach_flags = MABDotNetTools.Functions.TryParseInt(att.PropertyAccessor.GetProperty(pr_attach_flags).ToString());
+                                    dynamic tagValue = GetPropertyOrNull(att.PropertyAccessor, pr_attach_content_id)?.ToString();
+                                    dynamic attach_flags = MABDotNetTools.Functions.TryParseInt(GetPropertyOrNull(att.PropertyAccessor, pr_attach_flags)?.ToString());
                                     // An attachment is only considered when the first property
                                     // read gives a value or the second parses to 4. An empty value
-                                    // then falls through to the filename check below.
+                                    // then falls through to the filename check below; an ordinary
+                                    // attachment, which lacks both, is passed over.
                                     if (tagValue != null || 4 == attach_flags)
                                     {
                                         if (tagValue == null || string.IsNullOrEmpty(tagValue))
@@ -236,6 +237,21 @@ namespace OutlookMAB
             {
                 Common.Log.AddLogEntry("EXCEPTION: " + Environment.NewLine + ex.ToString());
                 MessageBox.Show("Klarte ikke hente HTML-body..." + Environment.NewLine + ex.ToString(), "OutlookMAB");
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The attachment's property, or null when it lacks it (GetProperty throws for a missing one).
+        /// </summary>
+        private static object GetPropertyOrNull(Microsoft.Office.Interop.Outlook.PropertyAccessor propertyAccessor, string schemaName)
+        {
+            try
+            {
+                return propertyAccessor.GetProperty(schemaName);
+            }
+            catch (System.Runtime.InteropServices.COMException)
+            {
                 return null;
             }
         }
@@ -389,8 +405,8 @@ namespace OutlookMAB
                 else
                 {
                     XmlDocument doc = new XmlDocument();
-                    // The declaration names Windows-1252, but the text is written to a string, and
-                    // the file below is written by a StreamWriter using its own default encoding.
+                    // The declaration names Windows-1252, but the text is written to a string, whose
+                    // writer declares utf-16; the file below is written in UTF-16 to match.
                     doc.AppendChild(doc.CreateXmlDeclaration("1.0", "Windows-1252", null));
                     XmlNode mabTag = doc.CreateElement("MAB");
                     doc.AppendChild(mabTag);
@@ -448,7 +464,7 @@ namespace OutlookMAB
                         var xmlFileContent = stringWriter.ToString();
                         // The manifest name is made unique, so a manifest left from an earlier run
                         // is kept rather than overwritten.
-                        using (StreamWriter outfile = new StreamWriter(MABDotNetTools.Functions.GetUniqueFilePath(Path.Combine(savePath, "FileToMAB.xml"), false), false))
+                        using (StreamWriter outfile = new StreamWriter(MABDotNetTools.Functions.GetUniqueFilePath(Path.Combine(savePath, "FileToMAB.xml"), false), false, Encoding.Unicode))
                         {
                             outfile.Write(xmlFileContent);
                         }
