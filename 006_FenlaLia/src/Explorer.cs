@@ -101,6 +101,8 @@ namespace FenlaLia
                             {
                                 MessageBox.Show(ex.ToString(), "FenlaLia");
                             }));
+                            // The half-written archive is removed, so it is not put on the clipboard.
+                            File.Delete(zipPath);
                         }
                     });
 
@@ -112,7 +114,7 @@ namespace FenlaLia
                             try
                             {
                                 // Whether the file exists is the only success test, since DoWork
-                                // reports failures itself.
+                                // reports failures itself and removes a half-written archive.
                                 if (!File.Exists(zipPath))
                                 {
                                     Log.AddLogEntry("Explorer.CompressSelectedItemsAndPutInClipboard\tFile not found: " + zipPath);
@@ -183,10 +185,10 @@ namespace FenlaLia
 
                             string fileName = Functions.GetValidFileName(Path.GetFileName(item));
                             string filePath = Functions.GetUniqueFilePath(Path.Combine(path, fileName), false);
-                            string extension = Path.GetExtension(fileName);
+                            string extension = Path.GetExtension(fileName).ToLowerInvariant();
 
-                            // Only these endings are treated as images; everything else is copied
-                            // unchanged.
+                            // Only these endings, in any case, are treated as images; everything else
+                            // is copied unchanged.
                             if (!extension.EndsWith("jpg") && !extension.EndsWith("jpeg") && !extension.EndsWith("bmp") && !extension.EndsWith("png"))
                             {
                                 File.Copy(item, filePath);
@@ -226,6 +228,8 @@ namespace FenlaLia
                                 catch (Exception ex)
                                 {
                                     Log.AddLogEntry("Explorer.CopySelectedItemsToCALRIVAN\t" + ex.ToString());
+                                    // An image that can't be read or shrunk is copied unchanged.
+                                    File.Copy(item, filePath, true);
                                 }
                             }
 
@@ -398,7 +402,7 @@ namespace FenlaLia
                     uint lpNumberOfBytesWritten = 0;
                     // The struct must be in the remote block before the text request, because the
                     // owning process reads it from there.
-                    WinAPI.WriteProcessMemory(hProcess, hPointer, Marshal.UnsafeAddrOfPinnedArrayElement(lvItem, 0), Marshal.SizeOf(typeof(WinAPI.LVITEM)), ref lpNumberOfBytesWritten);
+                    WinAPI.WriteProcessMemory(hProcess, hPointer, lvItem, Marshal.SizeOf(typeof(WinAPI.LVITEM)), ref lpNumberOfBytesWritten);
                     // The third argument, 3, covers the two state bits tested here: 0x2 lets the
                     // item through, and 0x1 makes it the focused item.
                     int itemState = WinAPI.SendMessage(hWnd, 0x102C, i, 3);
@@ -407,7 +411,7 @@ namespace FenlaLia
                         WinAPI.SendMessage(hWnd, 0x104B, i, hPointer.ToInt32());
                         // The text is read back from the offset given in pszText. The byte count
                         // returned is then used to decode the UTF-16 text.
-                        WinAPI.ReadProcessMemory(hProcess, (IntPtr)((int)hPointer + Marshal.SizeOf(typeof(WinAPI.LVITEM))), Marshal.UnsafeAddrOfPinnedArrayElement(text, 0), text.Length, ref lpNumberOfBytesWritten);
+                        WinAPI.ReadProcessMemory(hProcess, (IntPtr)((int)hPointer + Marshal.SizeOf(typeof(WinAPI.LVITEM))), text, text.Length, ref lpNumberOfBytesWritten);
                         String fName = Encoding.Unicode.GetString(text, 0, (int)lpNumberOfBytesWritten);
 
                         if (string.IsNullOrWhiteSpace(fName))
@@ -420,36 +424,19 @@ namespace FenlaLia
                         string fileName = fName.Substring(0, fName.IndexOf('\0'));
                         string filePath = Path.Combine(path, fileName);
 
-                        // The shown name can lack the file's extension, so these extensions are
-                        // tried in order and the first existing file wins. For example, "Report"
-                        // with both Report.pdf and Report.txt present resolves to Report.pdf. If
-                        // none match, the path is kept unchanged and still added.
-                        if (!File.Exists(filePath))
+                        // The shown name can lack the file's extension, so the files with that
+                        // name and any extension are tried, shortcuts last, and the first not
+                        // already taken wins. For example, "Report" with both Report.pdf and
+                        // Report.txt selected resolves to each once. If none match, the path is
+                        // kept unchanged and still added.
+                        if (!File.Exists(filePath) && !Directory.Exists(filePath))
                         {
-                            if (File.Exists(filePath + ".pdf"))
-                                filePath += ".pdf";
-                            else if (File.Exists(filePath + ".png"))
-                                filePath += ".png";
-                            else if (File.Exists(filePath + ".jpg"))
-                                filePath += ".jpg";
-                            else if (File.Exists(filePath + ".jpeg"))
-                                filePath += ".jpeg";
-                            else if (File.Exists(filePath + ".doc"))
-                                filePath += ".doc";
-                            else if (File.Exists(filePath + ".docx"))
-                                filePath += ".docx";
-                            else if (File.Exists(filePath + ".xls"))
-                                filePath += ".xls";
-                            else if (File.Exists(filePath + ".xlsx"))
-                                filePath += ".xlsx";
-                            else if (File.Exists(filePath + ".txt"))
-                                filePath += ".txt";
-                            else if (File.Exists(filePath + ".msg"))
-                                filePath += ".msg";
-                            else if (File.Exists(filePath + ".zip"))
-                                filePath += ".zip";
-                            else if (File.Exists(filePath + ".lnk"))
-                                filePath += ".lnk";
+                            string match = Directory.GetFiles(path, fileName + ".*")
+                                .Where(f => Path.GetFileNameWithoutExtension(f) == fileName && !selectedFiles.Contains(f))
+                                .OrderBy(f => Path.GetExtension(f).Equals(".lnk", StringComparison.InvariantCultureIgnoreCase)).ThenBy(f => f, StringComparer.OrdinalIgnoreCase)
+                                .FirstOrDefault();
+                            if (match != null)
+                                filePath = match;
                         }
 
                         string extPath = Path.GetExtension(filePath);

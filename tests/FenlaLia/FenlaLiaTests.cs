@@ -94,6 +94,19 @@ namespace Tests.FenlaLia
                 .Select(i => Tuple.Create((string)i.Element("fileName"), (string)i.Element("filePath"))).ToArray();
         }
 
+        /// <summary>Closes each message box as it opens, until the timer is disposed.</summary>
+        static System.Windows.Forms.Timer ClosingMessageBoxes(Action closed)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box != null) { closed(); box.Close(); }
+            };
+            timer.Start();
+            return timer;
+        }
+
         /// <summary>Lays the card on the reader; first runs before FenlaLia sees it.</summary>
         string Present(string name, byte[] card, Action<string> first = null)
         {
@@ -140,15 +153,22 @@ namespace Tests.FenlaLia
         {
             Directory.CreateDirectory(Path.Combine(_desktop, "Docs"));
             DesktopImage("big.png", 2500, 1200);
+            DesktopImage("photo.JPG", 2500, 1200);
             DesktopImage("small.png", 300, 200);
-            Select("Docs", "big.png", "small.png");
+            DesktopFile("broken.png", "not an image");
+            Select("Docs", "big.png", "photo.JPG", "small.png", "broken.png");
 
             var items = Send();
+            Func<string, string> sent = name => items.Single(i => i.Item1.StartsWith(name)).Item2;
 
-            Assert.Equal(2, items.Length);
-            using (var big = Image.FromFile(items[0].Item2))
-                Assert.Equal(new Size(2000, 960), big.Size);
-            Assert.Equal(File.ReadAllBytes(Path.Combine(_desktop, "small.png")), File.ReadAllBytes(items[1].Item2));
+            Assert.Equal(4, items.Length);
+            // An upper-case ending is an image's too.
+            foreach (string name in new[] { "big", "photo" })
+                using (var image = Image.FromFile(sent(name)))
+                    Assert.Equal(new Size(2000, 960), image.Size);
+            Assert.Equal(File.ReadAllBytes(Path.Combine(_desktop, "small.png")), File.ReadAllBytes(sent("small")));
+            // An image that can't be read is sent unchanged.
+            Assert.Equal("not an image", File.ReadAllText(sent("broken")));
             Assert.Contains("Can't send folders: " + Path.Combine(_desktop, "Docs"), Log());
             foreach (var item in items) File.Delete(item.Item2);
         }
@@ -176,6 +196,23 @@ namespace Tests.FenlaLia
         }
 
         [Fact]
+        public void ZipSelection_WithAFileThatCannotBeRead_PutsNoZipOnTheClipboard()
+        {
+            DesktopFile("a.txt", "a");
+            System.Diagnostics.Process.Start("ln", "-s missing \"" + Path.Combine(_desktop, "gone.txt") + "\"").WaitForExit();
+            Select("*a.txt", "gone.txt");
+            string zip = Path.Combine(frmMain.GetZipPath(), "a.zip");
+
+            Menu("mnuZip");
+            var timer = ClosingMessageBoxes(() => { });
+            WaitFor(() => Log().Contains("File not found: " + zip));
+            timer.Dispose();
+
+            Assert.False(File.Exists(zip));
+            Assert.Null(Clipboard.GetData(DataFormats.FileDrop));
+        }
+
+        [Fact]
         public void NoFilesSelected_SendsNothingAndZipSaysSo()
         {
             DesktopFile("a.txt", "a");
@@ -185,13 +222,7 @@ namespace Tests.FenlaLia
 
             Menu("mnuSend");
             Menu("mnuZip");
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box != null) { boxShown = true; box.Close(); }
-            };
-            timer.Start();
+            var timer = ClosingMessageBoxes(() => boxShown = true);
             WaitFor(() => Log().Contains("No items found!") && boxShown);
             timer.Dispose();
 
