@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -92,19 +93,6 @@ namespace Tests.FenlaLia
             WaitFor(() => Messages("CALRIVAN.Clipboard.From.Explorer").Length > before);
             return Messages("CALRIVAN.Clipboard.From.Explorer").Last().Root.Elements("ExplorerItem")
                 .Select(i => Tuple.Create((string)i.Element("fileName"), (string)i.Element("filePath"))).ToArray();
-        }
-
-        /// <summary>Closes each message box as it opens, until the timer is disposed.</summary>
-        static System.Windows.Forms.Timer ClosingMessageBoxes(Action closed)
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box != null) { closed(); box.Close(); }
-            };
-            timer.Start();
-            return timer;
         }
 
         /// <summary>Lays the card on the reader; first runs before FenlaLia sees it.</summary>
@@ -203,10 +191,7 @@ namespace Tests.FenlaLia
             Select("*a.txt", "gone.txt");
             string zip = Path.Combine(frmMain.GetZipPath(), "a.zip");
 
-            Menu("mnuZip");
-            var timer = ClosingMessageBoxes(() => { });
-            WaitFor(() => Log().Contains("File not found: " + zip));
-            timer.Dispose();
+            Answering(() => { Menu("mnuZip"); WaitFor(() => Log().Contains("File not found: " + zip)); return null; }, new List<string>());
 
             Assert.False(File.Exists(zip));
             Assert.Null(Clipboard.GetData(DataFormats.FileDrop));
@@ -218,13 +203,9 @@ namespace Tests.FenlaLia
             DesktopFile("a.txt", "a");
             Select();
             Clipboard.SetText("old");
-            bool boxShown = false;
+            var boxes = new List<string>();
 
-            Menu("mnuSend");
-            Menu("mnuZip");
-            var timer = ClosingMessageBoxes(() => boxShown = true);
-            WaitFor(() => Log().Contains("No items found!") && boxShown);
-            timer.Dispose();
+            Answering(() => { Menu("mnuSend"); Menu("mnuZip"); WaitFor(() => Log().Contains("No items found!") && boxes.Count > 0); return null; }, boxes);
 
             Assert.Equal(2, Log().Split('\n').Count(l => l.Contains("Found: 0 files")));
             Assert.Empty(Messages("CALRIVAN.Clipboard.From.Explorer"));

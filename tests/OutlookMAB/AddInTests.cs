@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using OutlookHost;
 using Xunit;
+using static Tests.Forms;
 using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace Tests.OutlookMAB
@@ -78,29 +79,6 @@ namespace Tests.OutlookMAB
                 Assert.True(DateTime.Now < end, "timed out");
                 Application.DoEvents();
                 Thread.Sleep(50);
-            }
-        }
-
-        /// <summary>Runs the click while closing each message box it shows; gives their captions.</summary>
-        static object Answering(Func<object> click, List<string> boxes)
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
-                {
-                    boxes.Add(box.Text);
-                    box.Close();
-                }
-            };
-            timer.Start();
-            try
-            {
-                return click();
-            }
-            finally
-            {
-                timer.Dispose();
             }
         }
 
